@@ -1,0 +1,293 @@
+namespace Threed
+{
+    using System;
+    using System.Reflection;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    [ComImport, TypeLibType((short) 144), Guid("0BA686B0-F7D3-101A-993E-0000C0EF6F5E"), InterfaceType((short) 2), DefaultMember("_Caption")]
+    public interface ISSFRCtrl
+    {
+        [DispId(-550), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void Refresh();
+        [TypeLibFunc((short) 0x40), DispId(-552), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void AboutBox();
+    }
+
+    [ComImport, Guid("0BA686B1-F7D3-101A-993E-0000C0EF6F5E"), InterfaceType((short) 2)]
+    public interface ISSFRCtrlEvents
+    {
+        [DispId(-600), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void Click();
+        [DispId(-601), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void DblClick();
+        [DispId(-605), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void MouseDown(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+        [DispId(-606), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void MouseMove(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+        [DispId(-607), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void MouseUp(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+    }
+
+    [ComImport, Guid("0BA686B5-F7D3-101A-993E-0000C0EF6F5E"), InterfaceType((short) 2), TypeLibType((short) 0x90), DefaultMember("_Value")]
+    public interface ISSPBCtrl
+    {
+        [DispId(-551), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void DoClick();
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-550)]
+        void Refresh();
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(-552)]
+        void AboutBox();
+    }
+
+    [ComImport, Guid("0BA686B6-F7D3-101A-993E-0000C0EF6F5E"), InterfaceType((short) 2)]
+    public interface ISSPBCtrlEvents
+    {
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-600)]
+        void Click();
+        [DispId(-602), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void KeyDown(short KeyCode, short Shift);
+        [DispId(-603), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void KeyPress(ref short KeyAscii);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-604)]
+        void KeyUp(short KeyCode, short Shift);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-605)]
+        void MouseDown(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+        [DispId(-606), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void MouseMove(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-607)]
+        void MouseUp(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+    }
+
+    [ComImport, Guid("0BA686BA-F7D3-101A-993E-0000C0EF6F5E"), DefaultMember("_Caption"), InterfaceType((short) 2), TypeLibType((short) 0x90)]
+    public interface ISSPNCtrl
+    {
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-550)]
+        void Refresh();
+        [TypeLibFunc((short) 0x40), DispId(-552), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void AboutBox();
+    }
+
+    [ComImport, Guid("0BA686BB-F7D3-101A-993E-0000C0EF6F5E"), InterfaceType((short) 2)]
+    public interface ISSPNCtrlEvents
+    {
+        [DispId(-600), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void Click();
+        [DispId(-601), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void DblClick();
+        [DispId(-605), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void MouseDown(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+        [DispId(-606), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void MouseMove(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+        [DispId(-607), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void MouseUp(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+    }
+
+    [ComImport, TypeLibType((short) 0x90), InterfaceType((short) 2), Guid("0BA686BF-F7D3-101A-993E-0000C0EF6F5E"), DefaultMember("_Value")]
+    public interface ISSRBCtrl
+    {
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-550)]
+        void Refresh();
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(-552)]
+        void AboutBox();
+    }
+
+    [ComImport, InterfaceType((short) 2), Guid("0BA686C0-F7D3-101A-993E-0000C0EF6F5E")]
+    public interface ISSRBCtrlEvents
+    {
+        [DispId(1), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void Click(ref short Value);
+        [DispId(2), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void DblClick(ref short Value);
+        [DispId(-602), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void KeyDown(short KeyCode, short Shift);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-603)]
+        void KeyPress(ref short KeyAscii);
+        [DispId(-604), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void KeyUp(short KeyCode, short Shift);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-605)]
+        void MouseDown(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+        [DispId(-606), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void MouseMove(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-607)]
+        void MouseUp(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+    }
+
+    [ComImport, InterfaceType((short) 2), DefaultMember("_Value"), Guid("0BA686C4-F7D3-101A-993E-0000C0EF6F5E"), TypeLibType((short) 0x90)]
+    public interface ISSRICtrl
+    {
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-550)]
+        void Refresh();
+        [TypeLibFunc((short) 0x40), DispId(-552), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void AboutBox();
+    }
+
+    [ComImport, InterfaceType((short) 2), Guid("0BA686C5-F7D3-101A-993E-0000C0EF6F5E")]
+    public interface ISSRICtrlEvents
+    {
+        [DispId(1), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void Click(ref short Value);
+        [DispId(-605), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void MouseDown(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+        [DispId(-606), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void MouseMove(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-607)]
+        void MouseUp(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+    }
+
+    [ComVisible(false)]
+    public delegate void ISSCBCtrlEvents_ClickEventHandler(ref short Value);
+
+    [ComVisible(false)]
+    public delegate void ISSCBCtrlEvents_KeyDownEventHandler(short KeyCode, short Shift);
+
+    [ComVisible(false)]
+    public delegate void ISSCBCtrlEvents_KeyPressEventHandler(ref short KeyAscii);
+
+    [ComVisible(false)]
+    public delegate void ISSCBCtrlEvents_KeyUpEventHandler(short KeyCode, short Shift);
+
+    [ComVisible(false)]
+    public delegate void ISSCBCtrlEvents_MouseDownEventHandler(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+
+    [ComVisible(false)]
+    public delegate void ISSCBCtrlEvents_MouseMoveEventHandler(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+
+    [ComVisible(false)]
+    public delegate void ISSCBCtrlEvents_MouseUpEventHandler(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+
+    [ComVisible(false)]
+    public delegate void ISSFRCtrlEvents_ClickEventHandler();
+
+    [ComVisible(false)]
+    public delegate void ISSFRCtrlEvents_DblClickEventHandler();
+
+    [ComVisible(false)]
+    public delegate void ISSFRCtrlEvents_MouseDownEventHandler(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+
+    [ComVisible(false)]
+    public delegate void ISSFRCtrlEvents_MouseMoveEventHandler(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+
+    [ComVisible(false)]
+    public delegate void ISSFRCtrlEvents_MouseUpEventHandler(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+
+    [ComVisible(false)]
+    public delegate void ISSPBCtrlEvents_ClickEventHandler();
+
+    [ComVisible(false)]
+    public delegate void ISSPBCtrlEvents_KeyDownEventHandler(short KeyCode, short Shift);
+
+    [ComVisible(false)]
+    public delegate void ISSPBCtrlEvents_KeyPressEventHandler(ref short KeyAscii);
+
+    [ComVisible(false)]
+    public delegate void ISSPBCtrlEvents_KeyUpEventHandler(short KeyCode, short Shift);
+
+    [ComVisible(false)]
+    public delegate void ISSPBCtrlEvents_MouseDownEventHandler(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+
+    [ComVisible(false)]
+    public delegate void ISSPBCtrlEvents_MouseMoveEventHandler(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+
+    [ComVisible(false)]
+    public delegate void ISSPBCtrlEvents_MouseUpEventHandler(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+
+    [ComVisible(false)]
+    public delegate void ISSPNCtrlEvents_ClickEventHandler();
+
+    [ComVisible(false)]
+    public delegate void ISSPNCtrlEvents_DblClickEventHandler();
+
+    [ComVisible(false)]
+    public delegate void ISSPNCtrlEvents_MouseDownEventHandler(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+
+    [ComVisible(false)]
+    public delegate void ISSPNCtrlEvents_MouseMoveEventHandler(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+
+    [ComVisible(false)]
+    public delegate void ISSPNCtrlEvents_MouseUpEventHandler(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+
+    [ComVisible(false)]
+    public delegate void ISSRBCtrlEvents_ClickEventHandler(ref short Value);
+
+    [ComVisible(false)]
+    public delegate void ISSRBCtrlEvents_DblClickEventHandler(ref short Value);
+
+    [ComVisible(false)]
+    public delegate void ISSRBCtrlEvents_KeyDownEventHandler(short KeyCode, short Shift);
+
+    [ComVisible(false)]
+    public delegate void ISSRBCtrlEvents_KeyPressEventHandler(ref short KeyAscii);
+
+    [ComVisible(false)]
+    public delegate void ISSRBCtrlEvents_KeyUpEventHandler(short KeyCode, short Shift);
+
+    [ComVisible(false)]
+    public delegate void ISSRBCtrlEvents_MouseDownEventHandler(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+
+    [ComVisible(false)]
+    public delegate void ISSRBCtrlEvents_MouseMoveEventHandler(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+
+    [ComVisible(false)]
+    public delegate void ISSRBCtrlEvents_MouseUpEventHandler(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+
+    [ComVisible(false)]
+    public delegate void ISSRICtrlEvents_ClickEventHandler(ref short Value);
+
+    [ComVisible(false)]
+    public delegate void ISSRICtrlEvents_MouseDownEventHandler(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+
+    [ComVisible(false)]
+    public delegate void ISSRICtrlEvents_MouseMoveEventHandler(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+
+    [ComVisible(false)]
+    public delegate void ISSRICtrlEvents_MouseUpEventHandler(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+
+    public enum MousePointerConstants
+    {
+        ssArrow = 1,
+        ssArrowHourglass = 13,
+        ssArrowQuestion = 14,
+        ssCross = 2,
+        ssCustom = 0x63,
+        ssDefault = 0,
+        ssHourglass = 11,
+        ssIBeam = 3,
+        ssIcon = 4,
+        ssNoDrop = 12,
+        ssSize = 5,
+        ssSizeAll = 15,
+        ssSizeEW = 9,
+        ssSizeNESW = 6,
+        ssSizeNS = 7,
+        ssSizeNWSE = 8,
+        ssUpArrow = 10
+    }
+
+    public enum PictureDnChangeConstants
+    {
+        ssDither = 1,
+        ssInvert = 2,
+        ssNoChange = 0
+    }
+
+    [ComImport, ClassInterface(ClassInterfaceType.None), DefaultMember("_Value"), TypeLibType((short) 38), ComSourceInterfaces("Threed.ISSCBCtrlEvents\0\0"), Guid("0BA686AA-F7D3-101A-993E-0000C0EF6F5E")]
+    public class SSCheckClass : ISSCBCtrl, SSCheck, ISSCBCtrlEvents_Event
+    {
+        [TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-552)]
+        public virtual extern void AboutBox();
+        [DispId(-550), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern void Refresh();
+    }
+
+    [ComImport, ComSourceInterfaces("Threed.ISSPBCtrlEvents\0\0"), ClassInterface(ClassInterfaceType.None), Guid("0BA686B4-F7D3-101A-993E-0000C0EF6F5E"), TypeLibType((short) 38), DefaultMember("_Value")]
+    public class SSCommandClass : ISSPBCtrl, SSCommand, ISSPBCtrlEvents_Event
+    {
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-551)]
+        public virtual extern void DoClick();
+        [DispId(-550), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern void Refresh();
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-552), TypeLibFunc((short) 0x40)]
+        public virtual extern void AboutBox();
+    }
+}
