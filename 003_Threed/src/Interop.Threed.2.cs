@@ -20,6 +20,42 @@ namespace Threed
         [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void AboutBox();
+        [DispId(-518)]
+        public virtual extern string Caption { get; set; }
+        [DispId(1)]
+        public virtual extern string FontName { get; set; }
+        [DispId(2)]
+        public virtual extern float FontSize { get; set; }
+        [DispId(3)]
+        public virtual extern bool FontBold { get; set; }
+        [DispId(4)]
+        public virtual extern bool FontItalic { get; set; }
+        [DispId(5)]
+        public virtual extern bool FontStrikethru { get; set; }
+        [DispId(6)]
+        public virtual extern bool FontUnderline { get; set; }
+        [DispId(7)]
+        public virtual extern enumAlignFrameTextConstants Alignment { get; set; }
+        [DispId(8)]
+        public virtual extern enumShadowColorConstants ShadowColor { get; set; }
+        [DispId(9)]
+        public virtual extern enumFont3DConstants Font3D { get; set; }
+        [DispId(10)]
+        public virtual extern enumShadowStyleConstants ShadowStyle { get; set; }
+        [DispId(-512)]
+        public virtual extern StdType.IFontDisp Font { get; set; }
+        [DispId(-513)]
+        public virtual extern uint ForeColor { get; set; }
+        [DispId(-514)]
+        public virtual extern bool Enabled { get; set; }
+        [DispId(11)]
+        public virtual extern enumMousePointerConstants MousePointer { get; set; }
+        [DispId(12)]
+        public virtual extern StdType.IPictureDisp MouseIcon { get; set; }
+        [DispId(0)]
+        public virtual extern string _Caption { get; set; }
+        [DispId(-515)]
+        public virtual extern int hWnd { get; set; }
     }
 
     [ComImport]
@@ -54,6 +90,16 @@ namespace Threed
         [DispId(-552)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void AboutBox();
+        public virtual extern void add_Click(ISSPNCtrlEvents_ClickEventHandler handler);
+        public virtual extern void remove_Click(ISSPNCtrlEvents_ClickEventHandler handler);
+        public virtual extern void add_DblClick(ISSPNCtrlEvents_DblClickEventHandler handler);
+        public virtual extern void remove_DblClick(ISSPNCtrlEvents_DblClickEventHandler handler);
+        public virtual extern void add_MouseDown(ISSPNCtrlEvents_MouseDownEventHandler handler);
+        public virtual extern void remove_MouseDown(ISSPNCtrlEvents_MouseDownEventHandler handler);
+        public virtual extern void add_MouseMove(ISSPNCtrlEvents_MouseMoveEventHandler handler);
+        public virtual extern void remove_MouseMove(ISSPNCtrlEvents_MouseMoveEventHandler handler);
+        public virtual extern void add_MouseUp(ISSPNCtrlEvents_MouseUpEventHandler handler);
+        public virtual extern void remove_MouseUp(ISSPNCtrlEvents_MouseUpEventHandler handler);
     }
 
     [ComImport]
@@ -71,5 +117,39 @@ namespace Threed
         [DispId(-552)]
         [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void AboutBox();
+        [DispId(-501)]
+        public virtual extern uint BackColor { get; set; }
+        [DispId(1)]
+        public virtual extern bool Value { get; set; }
+        [DispId(2)]
+        public virtual extern short GroupNumber { get; set; }
+        [DispId(3)]
+        public virtual extern bool GroupAllowAllUp { get; set; }
+        [DispId(4)]
+        public virtual extern enumPictureDnChangeConstants PictureDnChange { get; set; }
+        [DispId(5)]
+        public virtual extern enumAutoSizeButtonConstants AutoSize { get; set; }
+        [DispId(6)]
+        public virtual extern bool RoundedCorners { get; set; }
+        [DispId(7)]
+        public virtual extern short BevelWidth { get; set; }
+        [DispId(8)]
+        public virtual extern bool Outline { get; set; }
+        [DispId(-514)]
+        public virtual extern bool Enabled { get; set; }
+        [DispId(9)]
+        public virtual extern StdType.IPictureDisp PictureDn { get; set; }
+        [DispId(10)]
+        public virtual extern StdType.IPictureDisp PictureDisabled { get; set; }
+        [DispId(11)]
+        public virtual extern StdType.IPictureDisp PictureUp { get; set; }
+        [DispId(12)]
+        public virtual extern enumMousePointerConstants MousePointer { get; set; }
+        [DispId(13)]
+        public virtual extern StdType.IPictureDisp MouseIcon { get; set; }
+        [DispId(-515)]
+        public virtual extern int hWnd { get; set; }
+        [DispId(0)]
+        public virtual extern bool _Value { get; set; }
     }
 }

@@ -12,6 +12,42 @@ namespace Threed
         void Refresh();
         [TypeLibFunc((short) 0x40), DispId(-552), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void AboutBox();
+        [DispId(-518)]
+        string Caption { get; set; }
+        [DispId(1)]
+        string FontName { get; set; }
+        [DispId(2)]
+        float FontSize { get; set; }
+        [DispId(3)]
+        bool FontBold { get; set; }
+        [DispId(4)]
+        bool FontItalic { get; set; }
+        [DispId(5)]
+        bool FontStrikethru { get; set; }
+        [DispId(6)]
+        bool FontUnderline { get; set; }
+        [DispId(7)]
+        enumAlignFrameTextConstants Alignment { get; set; }
+        [DispId(8)]
+        enumShadowColorConstants ShadowColor { get; set; }
+        [DispId(9)]
+        enumFont3DConstants Font3D { get; set; }
+        [DispId(10)]
+        enumShadowStyleConstants ShadowStyle { get; set; }
+        [DispId(-512)]
+        StdType.IFontDisp Font { get; set; }
+        [DispId(-513)]
+        uint ForeColor { get; set; }
+        [DispId(-514)]
+        bool Enabled { get; set; }
+        [DispId(11)]
+        enumMousePointerConstants MousePointer { get; set; }
+        [DispId(12)]
+        StdType.IPictureDisp MouseIcon { get; set; }
+        [DispId(0)]
+        string _Caption { get; set; }
+        [DispId(-515)]
+        int hWnd { get; set; }
     }
 
     [ComImport, Guid("0BA686B1-F7D3-101A-993E-0000C0EF6F5E"), InterfaceType((short) 2)]
@@ -38,6 +74,48 @@ namespace Threed
         void Refresh();
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(-552)]
         void AboutBox();
+        [DispId(12)]
+        bool Value { get; set; }
+        [DispId(1)]
+        string FontName { get; set; }
+        [DispId(2)]
+        float FontSize { get; set; }
+        [DispId(3)]
+        bool FontBold { get; set; }
+        [DispId(4)]
+        bool FontItalic { get; set; }
+        [DispId(5)]
+        bool FontStrikethru { get; set; }
+        [DispId(6)]
+        bool FontUnderline { get; set; }
+        [DispId(7)]
+        StdType.IPictureDisp Picture { get; set; }
+        [DispId(8)]
+        short BevelWidth { get; set; }
+        [DispId(9)]
+        bool Outline { get; set; }
+        [DispId(10)]
+        enumAutoSizeButtonConstants AutoSize { get; set; }
+        [DispId(11)]
+        enumFont3DConstants Font3D { get; set; }
+        [DispId(13)]
+        bool RoundedCorners { get; set; }
+        [DispId(-512)]
+        StdType.IFontDisp Font { get; set; }
+        [DispId(-513)]
+        uint ForeColor { get; set; }
+        [DispId(-518)]
+        string Caption { get; set; }
+        [DispId(-514)]
+        bool Enabled { get; set; }
+        [DispId(14)]
+        enumMousePointerConstants MousePointer { get; set; }
+        [DispId(15)]
+        StdType.IPictureDisp MouseIcon { get; set; }
+        [DispId(0)]
+        bool _Value { get; set; }
+        [DispId(-515)]
+        int hWnd { get; set; }
     }
 
     [ComImport, Guid("0BA686B6-F7D3-101A-993E-0000C0EF6F5E"), InterfaceType((short) 2)]
@@ -120,6 +198,40 @@ namespace Threed
         void Refresh();
         [TypeLibFunc((short) 0x40), DispId(-552), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void AboutBox();
+        [DispId(-501)]
+        uint BackColor { get; set; }
+        [DispId(1)]
+        bool Value { get; set; }
+        [DispId(2)]
+        short GroupNumber { get; set; }
+        [DispId(3)]
+        bool GroupAllowAllUp { get; set; }
+        [DispId(4)]
+        enumPictureDnChangeConstants PictureDnChange { get; set; }
+        [DispId(5)]
+        enumAutoSizeButtonConstants AutoSize { get; set; }
+        [DispId(6)]
+        bool RoundedCorners { get; set; }
+        [DispId(7)]
+        short BevelWidth { get; set; }
+        [DispId(8)]
+        bool Outline { get; set; }
+        [DispId(-514)]
+        bool Enabled { get; set; }
+        [DispId(9)]
+        StdType.IPictureDisp PictureDn { get; set; }
+        [DispId(10)]
+        StdType.IPictureDisp PictureDisabled { get; set; }
+        [DispId(11)]
+        StdType.IPictureDisp PictureUp { get; set; }
+        [DispId(12)]
+        enumMousePointerConstants MousePointer { get; set; }
+        [DispId(13)]
+        StdType.IPictureDisp MouseIcon { get; set; }
+        [DispId(-515)]
+        int hWnd { get; set; }
+        [DispId(0)]
+        bool _Value { get; set; }
     }
 
     [ComImport, InterfaceType((short) 2), Guid("0BA686C5-F7D3-101A-993E-0000C0EF6F5E")]
@@ -278,6 +390,40 @@ namespace Threed
         public virtual extern void AboutBox();
         [DispId(-550), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void Refresh();
+        [DispId(8)]
+        public virtual extern bool Value { get; set; }
+        [DispId(1)]
+        public virtual extern string FontName { get; set; }
+        [DispId(2)]
+        public virtual extern float FontSize { get; set; }
+        [DispId(3)]
+        public virtual extern bool FontBold { get; set; }
+        [DispId(4)]
+        public virtual extern bool FontItalic { get; set; }
+        [DispId(5)]
+        public virtual extern bool FontStrikethru { get; set; }
+        [DispId(6)]
+        public virtual extern bool FontUnderline { get; set; }
+        [DispId(7)]
+        public virtual extern enumAlignToConstants Alignment { get; set; }
+        [DispId(9)]
+        public virtual extern enumFont3DConstants Font3D { get; set; }
+        [DispId(-512)]
+        public virtual extern StdType.IFontDisp Font { get; set; }
+        [DispId(-513)]
+        public virtual extern uint ForeColor { get; set; }
+        [DispId(-518)]
+        public virtual extern string Caption { get; set; }
+        [DispId(-514)]
+        public virtual extern bool Enabled { get; set; }
+        [DispId(10)]
+        public virtual extern enumMousePointerConstants MousePointer { get; set; }
+        [DispId(11)]
+        public virtual extern StdType.IPictureDisp MouseIcon { get; set; }
+        [DispId(0)]
+        public virtual extern bool _Value { get; set; }
+        [DispId(-515)]
+        public virtual extern int hWnd { get; set; }
     }
 
     [ComImport, ComSourceInterfaces("Threed.ISSPBCtrlEvents\0\0"), ClassInterface(ClassInterfaceType.None), Guid("0BA686B4-F7D3-101A-993E-0000C0EF6F5E"), TypeLibType((short) 38), DefaultMember("_Value")]
@@ -289,5 +435,145 @@ namespace Threed
         public virtual extern void Refresh();
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-552), TypeLibFunc((short) 0x40)]
         public virtual extern void AboutBox();
+        [DispId(12)]
+        public virtual extern bool Value { get; set; }
+        [DispId(1)]
+        public virtual extern string FontName { get; set; }
+        [DispId(2)]
+        public virtual extern float FontSize { get; set; }
+        [DispId(3)]
+        public virtual extern bool FontBold { get; set; }
+        [DispId(4)]
+        public virtual extern bool FontItalic { get; set; }
+        [DispId(5)]
+        public virtual extern bool FontStrikethru { get; set; }
+        [DispId(6)]
+        public virtual extern bool FontUnderline { get; set; }
+        [DispId(7)]
+        public virtual extern StdType.IPictureDisp Picture { get; set; }
+        [DispId(8)]
+        public virtual extern short BevelWidth { get; set; }
+        [DispId(9)]
+        public virtual extern bool Outline { get; set; }
+        [DispId(10)]
+        public virtual extern enumAutoSizeButtonConstants AutoSize { get; set; }
+        [DispId(11)]
+        public virtual extern enumFont3DConstants Font3D { get; set; }
+        [DispId(13)]
+        public virtual extern bool RoundedCorners { get; set; }
+        [DispId(-512)]
+        public virtual extern StdType.IFontDisp Font { get; set; }
+        [DispId(-513)]
+        public virtual extern uint ForeColor { get; set; }
+        [DispId(-518)]
+        public virtual extern string Caption { get; set; }
+        [DispId(-514)]
+        public virtual extern bool Enabled { get; set; }
+        [DispId(14)]
+        public virtual extern enumMousePointerConstants MousePointer { get; set; }
+        [DispId(15)]
+        public virtual extern StdType.IPictureDisp MouseIcon { get; set; }
+        [DispId(0)]
+        public virtual extern bool _Value { get; set; }
+        [DispId(-515)]
+        public virtual extern int hWnd { get; set; }
+        public virtual extern void add_Click(ISSPBCtrlEvents_ClickEventHandler handler);
+        public virtual extern void remove_Click(ISSPBCtrlEvents_ClickEventHandler handler);
+        public virtual extern void add_KeyDown(ISSPBCtrlEvents_KeyDownEventHandler handler);
+        public virtual extern void remove_KeyDown(ISSPBCtrlEvents_KeyDownEventHandler handler);
+        public virtual extern void add_KeyPress(ISSPBCtrlEvents_KeyPressEventHandler handler);
+        public virtual extern void remove_KeyPress(ISSPBCtrlEvents_KeyPressEventHandler handler);
+        public virtual extern void add_KeyUp(ISSPBCtrlEvents_KeyUpEventHandler handler);
+        public virtual extern void remove_KeyUp(ISSPBCtrlEvents_KeyUpEventHandler handler);
+        public virtual extern void add_MouseDown(ISSPBCtrlEvents_MouseDownEventHandler handler);
+        public virtual extern void remove_MouseDown(ISSPBCtrlEvents_MouseDownEventHandler handler);
+        public virtual extern void add_MouseMove(ISSPBCtrlEvents_MouseMoveEventHandler handler);
+        public virtual extern void remove_MouseMove(ISSPBCtrlEvents_MouseMoveEventHandler handler);
+        public virtual extern void add_MouseUp(ISSPBCtrlEvents_MouseUpEventHandler handler);
+        public virtual extern void remove_MouseUp(ISSPBCtrlEvents_MouseUpEventHandler handler);
+    }
+
+    [ComImport, Guid("0BA686AB-F7D3-101A-993E-0000C0EF6F5E"), CoClass(typeof(SSCheckClass))]
+    public interface SSCheck : ISSCBCtrl, ISSCBCtrlEvents_Event
+    {
+    }
+
+    [ComImport, Guid("0BA686B5-F7D3-101A-993E-0000C0EF6F5E"), CoClass(typeof(SSCommandClass))]
+    public interface SSCommand : ISSPBCtrl, ISSPBCtrlEvents_Event
+    {
+    }
+
+    [ComImport, Guid("0BA686B0-F7D3-101A-993E-0000C0EF6F5E"), CoClass(typeof(SSFrameClass))]
+    public interface SSFrame : ISSFRCtrl, ISSFRCtrlEvents_Event
+    {
+    }
+
+    [ComImport, Guid("0BA686BF-F7D3-101A-993E-0000C0EF6F5E"), CoClass(typeof(SSOptionClass))]
+    public interface SSOption : ISSRBCtrl, ISSRBCtrlEvents_Event
+    {
+    }
+
+    [ComImport, Guid("0BA686BA-F7D3-101A-993E-0000C0EF6F5E"), CoClass(typeof(SSPanelClass))]
+    public interface SSPanel : ISSPNCtrl, ISSPNCtrlEvents_Event
+    {
+    }
+
+    [ComImport, Guid("0BA686C4-F7D3-101A-993E-0000C0EF6F5E"), CoClass(typeof(SSRibbonClass))]
+    public interface SSRibbon : ISSRICtrl, ISSRICtrlEvents_Event
+    {
+    }
+
+    [ComVisible(false), TypeLibType((short) 16)]
+    public interface ISSCBCtrlEvents_Event
+    {
+    }
+
+    [ComEventInterface(typeof(ISSPBCtrlEvents), typeof(ISSPBCtrlEvents_EventProvider)), ComVisible(false), TypeLibType((short) 16)]
+    public interface ISSPBCtrlEvents_Event
+    {
+        void add_Click(ISSPBCtrlEvents_ClickEventHandler handler);
+        void remove_Click(ISSPBCtrlEvents_ClickEventHandler handler);
+        void add_KeyDown(ISSPBCtrlEvents_KeyDownEventHandler handler);
+        void remove_KeyDown(ISSPBCtrlEvents_KeyDownEventHandler handler);
+        void add_KeyPress(ISSPBCtrlEvents_KeyPressEventHandler handler);
+        void remove_KeyPress(ISSPBCtrlEvents_KeyPressEventHandler handler);
+        void add_KeyUp(ISSPBCtrlEvents_KeyUpEventHandler handler);
+        void remove_KeyUp(ISSPBCtrlEvents_KeyUpEventHandler handler);
+        void add_MouseDown(ISSPBCtrlEvents_MouseDownEventHandler handler);
+        void remove_MouseDown(ISSPBCtrlEvents_MouseDownEventHandler handler);
+        void add_MouseMove(ISSPBCtrlEvents_MouseMoveEventHandler handler);
+        void remove_MouseMove(ISSPBCtrlEvents_MouseMoveEventHandler handler);
+        void add_MouseUp(ISSPBCtrlEvents_MouseUpEventHandler handler);
+        void remove_MouseUp(ISSPBCtrlEvents_MouseUpEventHandler handler);
+    }
+
+    [ComVisible(false), TypeLibType((short) 16)]
+    public interface ISSFRCtrlEvents_Event
+    {
+    }
+
+    [ComVisible(false), TypeLibType((short) 16)]
+    public interface ISSRBCtrlEvents_Event
+    {
+    }
+
+    [ComEventInterface(typeof(ISSPNCtrlEvents), typeof(ISSPNCtrlEvents_EventProvider)), ComVisible(false), TypeLibType((short) 16)]
+    public interface ISSPNCtrlEvents_Event
+    {
+        void add_Click(ISSPNCtrlEvents_ClickEventHandler handler);
+        void remove_Click(ISSPNCtrlEvents_ClickEventHandler handler);
+        void add_DblClick(ISSPNCtrlEvents_DblClickEventHandler handler);
+        void remove_DblClick(ISSPNCtrlEvents_DblClickEventHandler handler);
+        void add_MouseDown(ISSPNCtrlEvents_MouseDownEventHandler handler);
+        void remove_MouseDown(ISSPNCtrlEvents_MouseDownEventHandler handler);
+        void add_MouseMove(ISSPNCtrlEvents_MouseMoveEventHandler handler);
+        void remove_MouseMove(ISSPNCtrlEvents_MouseMoveEventHandler handler);
+        void add_MouseUp(ISSPNCtrlEvents_MouseUpEventHandler handler);
+        void remove_MouseUp(ISSPNCtrlEvents_MouseUpEventHandler handler);
+    }
+
+    [ComVisible(false), TypeLibType((short) 16)]
+    public interface ISSRICtrlEvents_Event
+    {
     }
 }

@@ -546,6 +546,74 @@ namespace Threed
     }
 
     /// <summary>
+    /// Sink object advised to the ISSPBCtrl connection point: the control calls its ISSPBCtrlEvents
+    /// methods, and each one forwards to the matching delegate.
+    /// </summary>
+    [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden)]
+    public sealed class ISSPBCtrlEvents_SinkHelper : ISSPBCtrlEvents
+    {
+        public ISSPBCtrlEvents_ClickEventHandler m_ClickDelegate;
+        public ISSPBCtrlEvents_KeyDownEventHandler m_KeyDownDelegate;
+        public ISSPBCtrlEvents_KeyPressEventHandler m_KeyPressDelegate;
+        public ISSPBCtrlEvents_KeyUpEventHandler m_KeyUpDelegate;
+        public ISSPBCtrlEvents_MouseDownEventHandler m_MouseDownDelegate;
+        public ISSPBCtrlEvents_MouseMoveEventHandler m_MouseMoveDelegate;
+        public ISSPBCtrlEvents_MouseUpEventHandler m_MouseUpDelegate;
+        public int m_dwCookie;
+
+        public void Click()
+        {
+            if (m_ClickDelegate != null) m_ClickDelegate();
+        }
+
+        public void KeyDown(short KeyCode, short Shift)
+        {
+            if (m_KeyDownDelegate != null) m_KeyDownDelegate(KeyCode, Shift);
+        }
+
+        /// <summary>
+        /// KeyAscii is passed on by reference, so a value the delegate writes goes back to the
+        /// control.
+        /// </summary>
+        public void KeyPress(ref short KeyAscii)
+        {
+            if (m_KeyPressDelegate != null) m_KeyPressDelegate(ref KeyAscii);
+        }
+
+        public void KeyUp(short KeyCode, short Shift)
+        {
+            if (m_KeyUpDelegate != null) m_KeyUpDelegate(KeyCode, Shift);
+        }
+
+        public void MouseDown(short Button, short Shift, int X, int Y)
+        {
+            if (m_MouseDownDelegate != null) m_MouseDownDelegate(Button, Shift, X, Y);
+        }
+
+        public void MouseMove(short Button, short Shift, int X, int Y)
+        {
+            if (m_MouseMoveDelegate != null) m_MouseMoveDelegate(Button, Shift, X, Y);
+        }
+
+        public void MouseUp(short Button, short Shift, int X, int Y)
+        {
+            if (m_MouseUpDelegate != null) m_MouseUpDelegate(Button, Shift, X, Y);
+        }
+
+        internal ISSPBCtrlEvents_SinkHelper()
+        {
+            m_dwCookie = 0;
+            m_ClickDelegate = null;
+            m_KeyDownDelegate = null;
+            m_KeyPressDelegate = null;
+            m_KeyUpDelegate = null;
+            m_MouseDownDelegate = null;
+            m_MouseMoveDelegate = null;
+            m_MouseUpDelegate = null;
+        }
+    }
+
+    /// <summary>
     /// Sink object advised to the ISSPNCtrl connection point: the control calls its ISSPNCtrlEvents
     /// methods, and each one forwards to the matching delegate. ClassInterfaceType.None gives COM
     /// only the implemented event interface and no generated class interface.
@@ -1072,6 +1140,40 @@ namespace Threed
 
         [TypeLibFunc(64), DispId(-552)]
         void AboutBox();
+        [DispId(8)]
+        bool Value { get; set; }
+        [DispId(1)]
+        string FontName { get; set; }
+        [DispId(2)]
+        float FontSize { get; set; }
+        [DispId(3)]
+        bool FontBold { get; set; }
+        [DispId(4)]
+        bool FontItalic { get; set; }
+        [DispId(5)]
+        bool FontStrikethru { get; set; }
+        [DispId(6)]
+        bool FontUnderline { get; set; }
+        [DispId(7)]
+        enumAlignToConstants Alignment { get; set; }
+        [DispId(9)]
+        enumFont3DConstants Font3D { get; set; }
+        [DispId(-512)]
+        StdType.IFontDisp Font { get; set; }
+        [DispId(-513)]
+        uint ForeColor { get; set; }
+        [DispId(-518)]
+        string Caption { get; set; }
+        [DispId(-514)]
+        bool Enabled { get; set; }
+        [DispId(10)]
+        enumMousePointerConstants MousePointer { get; set; }
+        [DispId(11)]
+        StdType.IPictureDisp MouseIcon { get; set; }
+        [DispId(0)]
+        bool _Value { get; set; }
+        [DispId(-515)]
+        int hWnd { get; set; }
     }
 
     /// <summary>
