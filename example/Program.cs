@@ -1,6 +1,9 @@
 // Does the runtime's and the component's part for each library's events on the stand-in event
 // sources in stubs/, and prints what the handlers got and what went back to the component by ref.
 using System;
+using System.Runtime.InteropServices.ComTypes;
+using System.Windows.Forms;
+using AxThreed;
 using Stubs;
 
 static class Program
@@ -8,6 +11,7 @@ static class Program
     static void Main()
     {
         Threed();
+        AxThreed();
     }
 
     static void Threed()
@@ -70,5 +74,93 @@ static class Program
         panelEvents.remove_MouseMove(panelMove);
         panelEvents.remove_MouseUp(panelUp);
         Console.WriteLine("handlers removed, connections: {0}", panel.Connections);
+    }
+
+    // The ActiveX host's part that AxHost.CreateSink plays on Windows: advise the wrapper's
+    // multicaster on the control's event source.
+    static EventSource Connect(Type eventInterface, object multicaster)
+    {
+        var source = new EventSource(eventInterface);
+        Guid iid = eventInterface.GUID;
+        IConnectionPoint point;
+        source.FindConnectionPoint(ref iid, out point);
+        int cookie;
+        point.Advise(multicaster, out cookie);
+        return source;
+    }
+
+    static void AxThreed()
+    {
+        Console.WriteLine("== 001_AxThreed: 3D check box (AxSSCheck)");
+        var check = new AxSSCheck();
+        check.ClickEvent += (s, e) => { Console.WriteLine("ClickEvent value={0}, handler sets it to 1", e.value); e.value = 1; };
+        check.KeyDownEvent += (s, e) => Console.WriteLine("KeyDownEvent keyCode={0} shift={1}", e.keyCode, e.shift);
+        check.KeyPressEvent += (s, e) => { Console.WriteLine("KeyPressEvent keyAscii={0}, handler sets it to 97", e.keyAscii); e.keyAscii = 97; };
+        check.KeyUpEvent += (s, e) => Console.WriteLine("KeyUpEvent keyCode={0} shift={1}", e.keyCode, e.shift);
+        check.MouseDownEvent += (s, e) => Console.WriteLine("MouseDownEvent button={0} shift={1} x={2} y={3}", e.button, e.shift, e.x, e.y);
+        check.MouseMoveEvent += (s, e) => Console.WriteLine("MouseMoveEvent button={0} shift={1} x={2} y={3}", e.button, e.shift, e.x, e.y);
+        check.MouseUpEvent += (s, e) => Console.WriteLine("MouseUpEvent button={0} shift={1} x={2} y={3}", e.button, e.shift, e.x, e.y);
+        var checkSource = Connect(typeof(Threed.ISSCBCtrlEvents), new AxSSCheckEventMulticaster(check));
+        Console.WriteLine("back to the control: value={0}", checkSource.Fire("Click", (short)0)[0]);
+        checkSource.Fire("KeyDown", (short)40, (short)0);
+        Console.WriteLine("back to the control: keyAscii={0}", checkSource.Fire("KeyPress", (short)65)[0]);
+        checkSource.Fire("KeyUp", (short)40, (short)0);
+        checkSource.Fire("MouseDown", (short)1, (short)0, 3, 4);
+        checkSource.Fire("MouseMove", (short)1, (short)0, 5, 6);
+        checkSource.Fire("MouseUp", (short)1, (short)0, 7, 8);
+
+        Console.WriteLine("== 001_AxThreed: 3D command button (AxSSCommand)");
+        var command = new AxSSCommand();
+        command.ClickEvent += (s, e) => Console.WriteLine("ClickEvent");
+        command.KeyDownEvent += (s, e) => Console.WriteLine("KeyDownEvent keyCode={0} shift={1}", e.keyCode, e.shift);
+        command.KeyPressEvent += (s, e) => { Console.WriteLine("KeyPressEvent keyAscii={0}, handler sets it to 98", e.keyAscii); e.keyAscii = 98; };
+        command.KeyUpEvent += (s, e) => Console.WriteLine("KeyUpEvent keyCode={0} shift={1}", e.keyCode, e.shift);
+        command.MouseDownEvent += (s, e) => Console.WriteLine("MouseDownEvent button={0} shift={1} x={2} y={3}", e.button, e.shift, e.x, e.y);
+        command.MouseMoveEvent += (s, e) => Console.WriteLine("MouseMoveEvent button={0} shift={1} x={2} y={3}", e.button, e.shift, e.x, e.y);
+        command.MouseUpEvent += (s, e) => Console.WriteLine("MouseUpEvent button={0} shift={1} x={2} y={3}", e.button, e.shift, e.x, e.y);
+        var commandSource = Connect(typeof(Threed.ISSPBCtrlEvents), new AxSSCommandEventMulticaster(command));
+        commandSource.Fire("Click");
+        commandSource.Fire("KeyDown", (short)13, (short)1);
+        Console.WriteLine("back to the control: keyAscii={0}", commandSource.Fire("KeyPress", (short)66)[0]);
+        commandSource.Fire("KeyUp", (short)13, (short)1);
+        commandSource.Fire("MouseDown", (short)2, (short)0, 1, 2);
+        commandSource.Fire("MouseMove", (short)2, (short)0, 3, 4);
+        commandSource.Fire("MouseUp", (short)2, (short)0, 5, 6);
+
+        Console.WriteLine("== 001_AxThreed: 3D frame (AxSSFrame)");
+        var frame = new AxSSFrame();
+        frame.ClickEvent += (s, e) => Console.WriteLine("ClickEvent");
+        frame.DblClick += (s, e) => Console.WriteLine("DblClick");
+        frame.MouseDownEvent += (s, e) => Console.WriteLine("MouseDownEvent button={0} shift={1} x={2} y={3}", e.button, e.shift, e.x, e.y);
+        frame.MouseMoveEvent += (s, e) => Console.WriteLine("MouseMoveEvent button={0} shift={1} x={2} y={3}", e.button, e.shift, e.x, e.y);
+        frame.MouseUpEvent += (s, e) => Console.WriteLine("MouseUpEvent button={0} shift={1} x={2} y={3}", e.button, e.shift, e.x, e.y);
+        var frameSource = Connect(typeof(Threed.ISSFRCtrlEvents), new AxSSFrameEventMulticaster(frame));
+        frameSource.Fire("Click");
+        frameSource.Fire("DblClick");
+        frameSource.Fire("MouseDown", (short)1, (short)1, 10, 11);
+        frameSource.Fire("MouseMove", (short)1, (short)1, 12, 13);
+        frameSource.Fire("MouseUp", (short)1, (short)1, 14, 15);
+
+        Console.WriteLine("== 001_AxThreed: 3D ribbon button (AxSSRibbon)");
+        var ribbon = new AxSSRibbon();
+        ribbon.ClickEvent += (s, e) => { Console.WriteLine("ClickEvent value={0}, handler sets it to -1", e.value); e.value = -1; };
+        ribbon.MouseDownEvent += (s, e) => Console.WriteLine("MouseDownEvent button={0} shift={1} x={2} y={3}", e.button, e.shift, e.x, e.y);
+        ribbon.MouseMoveEvent += (s, e) => Console.WriteLine("MouseMoveEvent button={0} shift={1} x={2} y={3}", e.button, e.shift, e.x, e.y);
+        ribbon.MouseUpEvent += (s, e) => Console.WriteLine("MouseUpEvent button={0} shift={1} x={2} y={3}", e.button, e.shift, e.x, e.y);
+        var ribbonSource = Connect(typeof(Threed.ISSRICtrlEvents), new AxSSRibbonEventMulticaster(ribbon));
+        Console.WriteLine("back to the control: value={0}", ribbonSource.Fire("Click", (short)0)[0]);
+        ribbonSource.Fire("MouseDown", (short)1, (short)0, 1, 1);
+        ribbonSource.Fire("MouseMove", (short)1, (short)0, 2, 2);
+        ribbonSource.Fire("MouseUp", (short)1, (short)0, 3, 3);
+
+        Console.WriteLine("== 001_AxThreed: a property with no control attached");
+        try
+        {
+            Console.WriteLine(check.Value);
+        }
+        catch (AxHost.InvalidActiveXStateException e)
+        {
+            Console.WriteLine("{0}: {1}", e.GetType().Name, e);
+        }
     }
 }

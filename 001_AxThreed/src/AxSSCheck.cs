@@ -38,7 +38,7 @@ namespace AxThreed
 			set
 			{
 				if( ocx == null )
-					throw new AxHost.InvalidActiveXStateException("Value",ActiveXInvokeKind.PropertyPut);
+					throw new AxHost.InvalidActiveXStateException("Value",ActiveXInvokeKind.PropertySet);
 				ocx.Value = value;
 			}
 		}
@@ -55,7 +55,7 @@ namespace AxThreed
 			set
 			{
 				if( ocx == null )
-					throw new AxHost.InvalidActiveXStateException("FontName",ActiveXInvokeKind.PropertyPut);
+					throw new AxHost.InvalidActiveXStateException("FontName",ActiveXInvokeKind.PropertySet);
 				ocx.FontName = value;
 			}
 		}
@@ -72,7 +72,7 @@ namespace AxThreed
 			set
 			{
 				if( ocx == null )
-					throw new AxHost.InvalidActiveXStateException("FontSize",ActiveXInvokeKind.PropertyPut);
+					throw new AxHost.InvalidActiveXStateException("FontSize",ActiveXInvokeKind.PropertySet);
 				ocx.FontSize = value;
 			}
 		}
@@ -89,7 +89,7 @@ namespace AxThreed
 			set
 			{
 				if( ocx == null )
-					throw new AxHost.InvalidActiveXStateException("FontBold",ActiveXInvokeKind.PropertyPut);
+					throw new AxHost.InvalidActiveXStateException("FontBold",ActiveXInvokeKind.PropertySet);
 				ocx.FontBold = value;
 			}
 		}
@@ -106,7 +106,7 @@ namespace AxThreed
 			set
 			{
 				if( ocx == null )
-					throw new AxHost.InvalidActiveXStateException("FontItalic",ActiveXInvokeKind.PropertyPut);
+					throw new AxHost.InvalidActiveXStateException("FontItalic",ActiveXInvokeKind.PropertySet);
 				ocx.FontItalic = value;
 			}
 		}
@@ -123,7 +123,7 @@ namespace AxThreed
 			set
 			{
 				if( ocx == null )
-					throw new AxHost.InvalidActiveXStateException("FontStrikethru",ActiveXInvokeKind.PropertyPut);
+					throw new AxHost.InvalidActiveXStateException("FontStrikethru",ActiveXInvokeKind.PropertySet);
 				ocx.FontStrikethru = value;
 			}
 		}
@@ -140,7 +140,7 @@ namespace AxThreed
 			set
 			{
 				if( ocx == null )
-					throw new AxHost.InvalidActiveXStateException("FontUnderline",ActiveXInvokeKind.PropertyPut);
+					throw new AxHost.InvalidActiveXStateException("FontUnderline",ActiveXInvokeKind.PropertySet);
 				ocx.FontUnderline = value;
 			}
 		}
@@ -157,7 +157,7 @@ namespace AxThreed
 			set
 			{
 				if( ocx == null )
-					throw new AxHost.InvalidActiveXStateException("Alignment",ActiveXInvokeKind.PropertyPut);
+					throw new AxHost.InvalidActiveXStateException("Alignment",ActiveXInvokeKind.PropertySet);
 				ocx.Alignment = value;
 			}
 		}
@@ -174,7 +174,7 @@ namespace AxThreed
 			set
 			{
 				if( ocx == null )
-					throw new AxHost.InvalidActiveXStateException("Font3D",ActiveXInvokeKind.PropertyPut);
+					throw new AxHost.InvalidActiveXStateException("Font3D",ActiveXInvokeKind.PropertySet);
 				ocx.Font3D = value;
 			}
 		}
@@ -233,7 +233,7 @@ namespace AxThreed
 			set
 			{
 				if( ocx == null )
-					throw new AxHost.InvalidActiveXStateException("Caption",ActiveXInvokeKind.PropertyPut);
+					throw new AxHost.InvalidActiveXStateException("Caption",ActiveXInvokeKind.PropertySet);
 				ocx.Caption = value;
 			}
 		}
@@ -270,7 +270,7 @@ namespace AxThreed
 			set
 			{
 				if( ocx == null )
-					throw new AxHost.InvalidActiveXStateException("MousePointer",ActiveXInvokeKind.PropertyPut);
+					throw new AxHost.InvalidActiveXStateException("MousePointer",ActiveXInvokeKind.PropertySet);
 				ocx.MousePointer = value;
 			}
 		}
@@ -288,7 +288,7 @@ namespace AxThreed
 			set
 			{
 				if( ocx == null )
-					throw new AxHost.InvalidActiveXStateException("MouseIcon",ActiveXInvokeKind.PropertyPut);
+					throw new AxHost.InvalidActiveXStateException("MouseIcon",ActiveXInvokeKind.PropertySet);
 				ocx.MouseIcon = (IPictureDisp)GetIPictureFromPicture(value);
 			}
 		}
@@ -305,7 +305,7 @@ namespace AxThreed
 			set
 			{
 				if( ocx == null )
-					throw new AxHost.InvalidActiveXStateException("_Value",ActiveXInvokeKind.PropertyPut);
+					throw new AxHost.InvalidActiveXStateException("_Value",ActiveXInvokeKind.PropertySet);
 				ocx._Value = value;
 			}
 		}
@@ -324,7 +324,7 @@ namespace AxThreed
 			set
 			{
 				if( ocx == null )
-					throw new AxHost.InvalidActiveXStateException("hWnd",ActiveXInvokeKind.PropertyPut);
+					throw new AxHost.InvalidActiveXStateException("hWnd",ActiveXInvokeKind.PropertySet);
 				ocx.hWnd = value;
 			}
 		}

@@ -128,4 +128,174 @@ namespace AxThreed
             this.value = value;
         }
     }
+
+    public class ISSPNCtrlEvents_MouseDownEvent
+    {
+        public short button;
+
+        public short shift;
+
+        public int x;
+
+        public int y;
+
+        public ISSPNCtrlEvents_MouseDownEvent(short button, short shift, int x, int y)
+        {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+
+    public class ISSPNCtrlEvents_MouseMoveEvent
+    {
+        public short button;
+
+        public short shift;
+
+        public int x;
+
+        public int y;
+
+        public ISSPNCtrlEvents_MouseMoveEvent(short button, short shift, int x, int y)
+        {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+
+    public class ISSPNCtrlEvents_MouseUpEvent
+    {
+        public short button;
+
+        public short shift;
+
+        public int x;
+
+        public int y;
+
+        public ISSPNCtrlEvents_MouseUpEvent(short button, short shift, int x, int y)
+        {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+
+    public class ISSRBCtrlEvents_ClickEvent
+    {
+        public short value;
+
+        public ISSRBCtrlEvents_ClickEvent(short value)
+        {
+            this.value = value;
+        }
+    }
+
+    public class ISSRBCtrlEvents_DblClickEvent
+    {
+        public short value;
+
+        public ISSRBCtrlEvents_DblClickEvent(short value)
+        {
+            this.value = value;
+        }
+    }
+
+    public class ISSRBCtrlEvents_KeyDownEvent
+    {
+        public short keyCode;
+
+        public short shift;
+
+        public ISSRBCtrlEvents_KeyDownEvent(short keyCode, short shift)
+        {
+            this.keyCode = keyCode;
+            this.shift = shift;
+        }
+    }
+
+    public class ISSRBCtrlEvents_KeyPressEvent
+    {
+        public short keyAscii;
+
+        public ISSRBCtrlEvents_KeyPressEvent(short keyAscii)
+        {
+            this.keyAscii = keyAscii;
+        }
+    }
+
+    public class ISSRBCtrlEvents_KeyUpEvent
+    {
+        public short keyCode;
+
+        public short shift;
+
+        public ISSRBCtrlEvents_KeyUpEvent(short keyCode, short shift)
+        {
+            this.keyCode = keyCode;
+            this.shift = shift;
+        }
+    }
+
+    public class ISSRBCtrlEvents_MouseDownEvent
+    {
+        public short button;
+
+        public short shift;
+
+        public int x;
+
+        public int y;
+
+        public ISSRBCtrlEvents_MouseDownEvent(short button, short shift, int x, int y)
+        {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+
+    public class ISSRBCtrlEvents_MouseMoveEvent
+    {
+        public short button;
+
+        public short shift;
+
+        public int x;
+
+        public int y;
+
+        public ISSRBCtrlEvents_MouseMoveEvent(short button, short shift, int x, int y)
+        {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+
+    public class ISSRBCtrlEvents_MouseUpEvent
+    {
+        public short button;
+
+        public short shift;
+
+        public int x;
+
+        public int y;
+
+        public ISSRBCtrlEvents_MouseUpEvent(short button, short shift, int x, int y)
+        {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
 }
