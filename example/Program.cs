@@ -12,6 +12,7 @@ static class Program
     {
         Threed();
         AxThreed();
+        Reportman();
     }
 
     static void Threed()
@@ -162,5 +163,65 @@ static class Program
         {
             Console.WriteLine("{0}: {1}", e.GetType().Name, e);
         }
+    }
+
+    static void Reportman()
+    {
+        Console.WriteLine("== 002_reportman: report preview control (IPreviewControlEvents)");
+        var preview = new EventSource(typeof(reportman.IPreviewControlEvents));
+        var events = preview.Events<reportman.IPreviewControlEvents_Event>();
+        reportman.IPreviewControlEvents_OnPageDrawnEventHandler pageDrawn = (a, b) => Console.WriteLine("OnPageDrawn {0} {1}", a, b);
+        reportman.IPreviewControlEvents_OnWorkProgressEventHandler progress = (int a, int b, ref bool cancel) => { Console.WriteLine("OnWorkProgress {0} of {1}, handler sets cancel", a, b); cancel = true; };
+        reportman.IPreviewControlEvents_OnKeyPressEventHandler keyPress = (ref short key) => { Console.WriteLine("OnKeyPress key={0}, handler sets it to 0", key); key = 0; };
+        reportman.IPreviewControlEvents_OnClickEventHandler click = () => Console.WriteLine("OnClick");
+        reportman.IPreviewControlEvents_OnDblClickEventHandler dblClick = () => Console.WriteLine("OnDblClick");
+        reportman.IPreviewControlEvents_OnCreateEventHandler create = () => Console.WriteLine("OnCreate");
+        reportman.IPreviewControlEvents_OnDestroyEventHandler destroy = () => Console.WriteLine("OnDestroy");
+        reportman.IPreviewControlEvents_OnActivateEventHandler activate = () => Console.WriteLine("OnActivate");
+        reportman.IPreviewControlEvents_OnDeactivateEventHandler deactivate = () => Console.WriteLine("OnDeactivate");
+        reportman.IPreviewControlEvents_OnPaintEventHandler paint = () => Console.WriteLine("OnPaint");
+        events.add_OnPageDrawn(pageDrawn);
+        events.add_OnWorkProgress(progress);
+        events.add_OnKeyPress(keyPress);
+        events.add_OnClick(click);
+        events.add_OnDblClick(dblClick);
+        events.add_OnCreate(create);
+        events.add_OnDestroy(destroy);
+        events.add_OnActivate(activate);
+        events.add_OnDeactivate(deactivate);
+        events.add_OnPaint(paint);
+        preview.Fire("OnCreate");
+        preview.Fire("OnActivate");
+        preview.Fire("OnPageDrawn", 1, 12);
+        Console.WriteLine("back to the control: cancel={0}", preview.Fire("OnWorkProgress", 40, 100, false)[2]);
+        Console.WriteLine("back to the control: key={0}", preview.Fire("OnKeyPress", (short)27)[0]);
+        preview.Fire("OnClick");
+        preview.Fire("OnDblClick");
+        preview.Fire("OnPaint");
+        preview.Fire("OnDeactivate");
+        preview.Fire("OnDestroy");
+        events.remove_OnPageDrawn(pageDrawn);
+        events.remove_OnWorkProgress(progress);
+        events.remove_OnKeyPress(keyPress);
+        events.remove_OnClick(click);
+        events.remove_OnDblClick(dblClick);
+        events.remove_OnCreate(create);
+        events.remove_OnDestroy(destroy);
+        events.remove_OnActivate(activate);
+        events.remove_OnDeactivate(deactivate);
+        events.remove_OnPaint(paint);
+        Console.WriteLine("handlers removed, connections: {0}", preview.Connections);
+
+        events.add_OnClick(click);
+        events.add_OnPaint(paint);
+        Console.WriteLine("two handlers added again, connections: {0}", preview.Connections);
+        ((IDisposable)events).Dispose();
+        Console.WriteLine("provider disposed, connections: {0}", preview.Connections);
+        preview.Fire("OnClick");
+
+        Console.WriteLine("== 005_Crystal: report control (CrystalReportEvents)");
+        var report = new EventSource(typeof(Crystal.CrystalReportEvents));
+        ((IDisposable)report.Events<Crystal.CrystalReportEvents_Event>()).Dispose();
+        Console.WriteLine("provider disposed, connections: {0}", report.Connections);
     }
 }

@@ -279,4 +279,150 @@ namespace reportman {
             this.m_dwCookie = 0;
         }
     }
+    
+    /// <summary>
+    /// The report the preview control shows; passed to it as an interface pointer.
+    /// </summary>
+    public interface ReportReport {
+    }
+    
+    /// <summary>
+    /// The preview control's outgoing event interface, which IPreviewControlEvents_SinkHelper implements.
+    /// </summary>
+    [ComImport, Guid("7364E2EA-8EEC-4673-9059-3B078C388717"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface IPreviewControlEvents {
+        [DispId(1)]
+        void OnPageDrawn(int a, int b);
+        [DispId(2)]
+        void OnWorkProgress(int a, int b, ref bool c);
+        [DispId(3)]
+        void OnPaint();
+        [DispId(4)]
+        void OnKeyPress(ref short a);
+        [DispId(5)]
+        void OnDeactivate();
+        [DispId(6)]
+        void OnDestroy();
+        [DispId(7)]
+        void OnDblClick();
+        [DispId(8)]
+        void OnCreate();
+        [DispId(9)]
+        void OnClick();
+        [DispId(10)]
+        void OnActivate();
+    }
+    
+    [ComVisible(false)]
+    public delegate void IPreviewControlEvents_OnPageDrawnEventHandler(int a, int b);
+    
+    [ComVisible(false)]
+    public delegate void IPreviewControlEvents_OnWorkProgressEventHandler(int a, int b, ref bool c);
+    
+    [ComVisible(false)]
+    public delegate void IPreviewControlEvents_OnPaintEventHandler();
+    
+    [ComVisible(false)]
+    public delegate void IPreviewControlEvents_OnKeyPressEventHandler(ref short a);
+    
+    [ComVisible(false)]
+    public delegate void IPreviewControlEvents_OnDeactivateEventHandler();
+    
+    [ComVisible(false)]
+    public delegate void IPreviewControlEvents_OnDestroyEventHandler();
+    
+    [ComVisible(false)]
+    public delegate void IPreviewControlEvents_OnDblClickEventHandler();
+    
+    [ComVisible(false)]
+    public delegate void IPreviewControlEvents_OnCreateEventHandler();
+    
+    [ComVisible(false)]
+    public delegate void IPreviewControlEvents_OnClickEventHandler();
+    
+    [ComVisible(false)]
+    public delegate void IPreviewControlEvents_OnActivateEventHandler();
+    
+    [ComEventInterface(typeof(IPreviewControlEvents), typeof(IPreviewControlEvents_EventProvider)), ComVisible(false)]
+    public interface IPreviewControlEvents_Event {
+        void add_OnPageDrawn(IPreviewControlEvents_OnPageDrawnEventHandler TempDelegate);
+        void remove_OnPageDrawn(IPreviewControlEvents_OnPageDrawnEventHandler TempDelegate);
+        void add_OnWorkProgress(IPreviewControlEvents_OnWorkProgressEventHandler TempDelegate);
+        void remove_OnWorkProgress(IPreviewControlEvents_OnWorkProgressEventHandler TempDelegate);
+        void add_OnPaint(IPreviewControlEvents_OnPaintEventHandler TempDelegate);
+        void remove_OnPaint(IPreviewControlEvents_OnPaintEventHandler TempDelegate);
+        void add_OnKeyPress(IPreviewControlEvents_OnKeyPressEventHandler TempDelegate);
+        void remove_OnKeyPress(IPreviewControlEvents_OnKeyPressEventHandler TempDelegate);
+        void add_OnDeactivate(IPreviewControlEvents_OnDeactivateEventHandler TempDelegate);
+        void remove_OnDeactivate(IPreviewControlEvents_OnDeactivateEventHandler TempDelegate);
+        void add_OnDestroy(IPreviewControlEvents_OnDestroyEventHandler TempDelegate);
+        void remove_OnDestroy(IPreviewControlEvents_OnDestroyEventHandler TempDelegate);
+        void add_OnDblClick(IPreviewControlEvents_OnDblClickEventHandler TempDelegate);
+        void remove_OnDblClick(IPreviewControlEvents_OnDblClickEventHandler TempDelegate);
+        void add_OnCreate(IPreviewControlEvents_OnCreateEventHandler TempDelegate);
+        void remove_OnCreate(IPreviewControlEvents_OnCreateEventHandler TempDelegate);
+        void add_OnClick(IPreviewControlEvents_OnClickEventHandler TempDelegate);
+        void remove_OnClick(IPreviewControlEvents_OnClickEventHandler TempDelegate);
+        void add_OnActivate(IPreviewControlEvents_OnActivateEventHandler TempDelegate);
+        void remove_OnActivate(IPreviewControlEvents_OnActivateEventHandler TempDelegate);
+    }
+    
+    /// <summary>
+    /// The report component's outgoing event interface; its sink forwards no events.
+    /// </summary>
+    [ComImport, Guid("50909EA4-8F4F-4865-877D-287FC7072177"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface IReportManXEvents {
+    }
+    
+    [ComEventInterface(typeof(IReportManXEvents), typeof(IReportManXEvents_EventProvider)), ComVisible(false)]
+    public interface IReportManXEvents_Event {
+    }
+    
+    internal sealed partial class IPreviewControlEvents_EventProvider {
+        
+        /// <summary>
+        /// Unadvises every sink helper still listed, releases the connection point and clears both
+        /// fields, under the same lock as the add and remove methods.
+        /// </summary>
+        void Finalize() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if (this.m_ConnectionPoint != null) {
+                    foreach (IPreviewControlEvents_SinkHelper TempSinkHelper in this.m_aEventSinkHelpers) {
+                        this.m_ConnectionPoint.Unadvise(TempSinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+    }
+    
+    internal sealed partial class IReportManXEvents_EventProvider {
+        
+        /// <summary>
+        /// Unadvises every sink helper still listed, releases the connection point and clears both
+        /// fields, under the same lock as the add and remove methods.
+        /// </summary>
+        void Finalize() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if (this.m_ConnectionPoint != null) {
+                    foreach (IReportManXEvents_SinkHelper TempSinkHelper in this.m_aEventSinkHelpers) {
+                        this.m_ConnectionPoint.Unadvise(TempSinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+    }
 }

@@ -303,4 +303,55 @@ namespace Crystal
 		[DispId(127)]
 		void SetTablePrivateData([In] short TableIndex,  [In] int DataTag, [In] [MarshalAs(UnmanagedType.Struct)] object Data);
 }
+
+	/// <summary>
+	/// The report control's outgoing event interface; the control raises no events that its
+	/// sink forwards.
+	/// </summary>
+	[ComImport]
+	[Guid("00025603-0000-0000-C000-000000000046")]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+	public interface CrystalReportEvents
+	{
+	}
+
+	[ComEventInterface(typeof(CrystalReportEvents), typeof(CrystalReportEvents_EventProvider))]
+	[ComVisible(false)]
+	public interface CrystalReportEvents_Event
+	{
+	}
+
+	[ComImport]
+	[Guid("00025614-0000-0000-C000-000000000046")]
+	[CoClass(typeof(CrystalReportClass))]
+	public interface CrystalReport : CrystalCtrl, CrystalReportEvents_Event
+	{
+	}
+
+	internal sealed partial class CrystalReportEvents_EventProvider
+	{
+		/// <summary>
+		/// Unadvises every sink helper still listed, releases the connection point and clears
+		/// both fields.
+		/// </summary>
+		void Finalize()
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					foreach (CrystalReportEvents_SinkHelper helper in m_aEventSinkHelpers)
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+	}
 }
