@@ -13,6 +13,7 @@ static class Program
         Threed();
         AxThreed();
         Reportman();
+        Acrobat();
     }
 
     static void Threed()
@@ -223,5 +224,23 @@ static class Program
         var report = new EventSource(typeof(Crystal.CrystalReportEvents));
         ((IDisposable)report.Events<Crystal.CrystalReportEvents_Event>()).Dispose();
         Console.WriteLine("provider disposed, connections: {0}", report.Connections);
+    }
+
+    static void Acrobat()
+    {
+        Console.WriteLine("== 006_Acrobat: embedded document control (_AcroAXDocEventSink)");
+        var document = new EventSource(typeof(Acrobat._AcroAXDocEventSink));
+        var events = document.Events<Acrobat._AcroAXDocEventSink_Event>();
+        Acrobat._AcroAXDocEventSink_StopEventHandler first = () => Console.WriteLine("Stop reached the first handler");
+        Acrobat._AcroAXDocEventSink_StopEventHandler second = () => Console.WriteLine("Stop reached the second handler");
+        events.Stop += first;
+        events.Stop += second;
+        document.Fire("Stop");
+        events.Stop -= first;
+        Console.WriteLine("first handler removed, connections: {0}", document.Connections);
+        document.Fire("Stop");
+        ((IDisposable)events).Dispose();
+        Console.WriteLine("provider disposed, connections: {0}", document.Connections);
+        document.Fire("Stop");
     }
 }

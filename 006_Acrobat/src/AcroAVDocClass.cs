@@ -291,5 +291,7 @@ namespace Acrobat
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.IDispatch)]
 		public virtual extern object Document();
+
+		public virtual extern event _AcroAXDocEventSink_StopEventHandler Stop;
 	}
 }

@@ -157,70 +157,6 @@ namespace Acrobat
     {
     }
 
-    [System.Runtime.InteropServices.CoClassAttribute(typeof(AcroPDPageClass))]
-    [System.Runtime.InteropServices.ComConversionLossAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
-    public interface CAcroPDPage
-    {
-
-        [System.Runtime.InteropServices.DispIdAttribute(1)]
-        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
-        object GetSize();
-
-        [System.Runtime.InteropServices.DispIdAttribute(2)]
-        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
-        object GetAnnot([System.Runtime.InteropServices.InAttribute()] int lIndex);
-
-        [System.Runtime.InteropServices.DispIdAttribute(3)]
-        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
-        object AddNewAnnot([System.Runtime.InteropServices.InAttribute()] int nIndexAddAfter, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string szSubType, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object pRectDispatch);
-
-        [System.Runtime.InteropServices.DispIdAttribute(4)]
-        bool AddAnnot([System.Runtime.InteropServices.InAttribute()] int lIndexAddAfter, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object pDispatch);
-
-        [System.Runtime.InteropServices.DispIdAttribute(5)]
-        bool RemoveAnnot([System.Runtime.InteropServices.InAttribute()] int lIndex);
-
-        [System.Runtime.InteropServices.DispIdAttribute(6)]
-        int GetAnnotIndex([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object pDispatch);
-
-        [System.Runtime.InteropServices.DispIdAttribute(7)]
-        int GetNumAnnots();
-
-        [System.Runtime.InteropServices.DispIdAttribute(8)]
-        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
-        object CreatePageHilite([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object pAcroHiliteList);
-
-        [System.Runtime.InteropServices.DispIdAttribute(9)]
-        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
-        object CreateWordHilite([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object pAcroHiliteList);
-
-        [System.Runtime.InteropServices.DispIdAttribute(10)]
-        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
-        object GetDoc();
-
-        [System.Runtime.InteropServices.DispIdAttribute(11)]
-        int GetNumber();
-
-        [System.Runtime.InteropServices.DispIdAttribute(12)]
-        bool Draw([System.Runtime.InteropServices.InAttribute()] short nHWND, [System.Runtime.InteropServices.InAttribute()] short nHDC, [System.Runtime.InteropServices.InAttribute()] short nXOrigin, [System.Runtime.InteropServices.InAttribute()] short nYOrigin, [System.Runtime.InteropServices.InAttribute()] short nZoom);
-
-        [System.Runtime.InteropServices.DispIdAttribute(13)]
-        short GetRotate();
-
-        [System.Runtime.InteropServices.DispIdAttribute(14)]
-        bool SetRotate([System.Runtime.InteropServices.InAttribute()] short nRotate);
-
-        [System.Runtime.InteropServices.DispIdAttribute(15)]
-        bool DrawEx([System.Runtime.InteropServices.InAttribute()] int nHWND, [System.Runtime.InteropServices.InAttribute()] int nHDC, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object updateRect, [System.Runtime.InteropServices.InAttribute()] short nXOrigin, [System.Runtime.InteropServices.InAttribute()] short nYOrigin, [System.Runtime.InteropServices.InAttribute()] short nZoom);
-
-        [System.Runtime.InteropServices.DispIdAttribute(16)]
-        bool CopyToClipboard([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object boundRect, [System.Runtime.InteropServices.InAttribute()] short nXOrigin, [System.Runtime.InteropServices.InAttribute()] short nYOrigin, [System.Runtime.InteropServices.InAttribute()] short nZoom);
-
-        [System.Runtime.InteropServices.DispIdAttribute(17)]
-        bool CropPage([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object rect);
-    }
-
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("F2366405-A204-405B-A116-FCE5C748E13B")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
@@ -310,30 +246,6 @@ namespace Acrobat
     {
     }
 
-    [System.Runtime.InteropServices.CoClassAttribute(typeof(AcroPDTextSelectClass))]
-    [System.Runtime.InteropServices.ComConversionLossAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
-    public interface CAcroPDTextSelect
-    {
-
-        [System.Runtime.InteropServices.DispIdAttribute(1)]
-        bool Destroy();
-
-        [System.Runtime.InteropServices.DispIdAttribute(2)]
-        int GetNumText();
-
-        [System.Runtime.InteropServices.DispIdAttribute(3)]
-        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
-        object GetBoundingRect();
-
-        [System.Runtime.InteropServices.DispIdAttribute(4)]
-        int GetPage();
-
-        [System.Runtime.InteropServices.DispIdAttribute(5)]
-        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        string GetText([System.Runtime.InteropServices.InAttribute()] int lTextIndex);
-    }
-
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.GuidAttribute("06949FDA-C926-4FEC-A400-0DC3F3A16096")]
@@ -361,5 +273,95 @@ namespace Acrobat
         [System.Runtime.InteropServices.DispIdAttribute(5)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         public virtual extern string GetText([System.Runtime.InteropServices.InAttribute()] int lTextIndex);
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("9B4CD3E6-4981-101B-9CA8-9240CE2738AE")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(AcroAppClass))]
+    public interface AcroApp : CAcroApp
+    {
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("9B4CD3E8-4981-101B-9CA8-9240CE2738AE")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(AcroAVDocClass))]
+    public interface AcroAVDoc : CAcroAVDoc
+    {
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("9B4CD3E9-4981-101B-9CA8-9240CE2738AE")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(AcroAVPageViewClass))]
+    public interface AcroAVPageView : CAcroAVPageView
+    {
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("9B4CD3F0-4981-101B-9CA8-9240CE2738AE")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(AcroHiliteListClass))]
+    public interface AcroHiliteList : CAcroHiliteList
+    {
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("9B4CD3EB-4981-101B-9CA8-9240CE2738AE")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(AcroPDAnnotClass))]
+    public interface AcroPDAnnot : CAcroPDAnnot
+    {
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("9B4CD3F1-4981-101B-9CA8-9240CE2738AE")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(AcroPDBookmarkClass))]
+    public interface AcroPDBookmark : CAcroPDBookmark
+    {
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("9B4CD3E7-4981-101B-9CA8-9240CE2738AE")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(AcroPDDocClass))]
+    public interface AcroPDDoc : CAcroPDDoc
+    {
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("08A9E040-9A9C-4F42-B5F5-2029B8F17E1D")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(AcroAXDocClass))]
+    public interface AcroAXDoc : IAcroAXDoc, _AcroAXDocEventSink_Event
+    {
+    }
+
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_AcroAXDocEventSink), typeof(_AcroAXDocEventSink_EventProvider))]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public interface _AcroAXDocEventSink_Event
+    {
+        event _AcroAXDocEventSink_StopEventHandler Stop;
+    }
+
+    internal sealed partial class _AcroAXDocEventSink_EventProvider
+    {
+        /// <summary>
+        /// Unadvises every sink helper still listed, releases the connection point and clears both
+        /// fields, under the same lock as the event accessors.
+        /// </summary>
+        void Finalize()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (_AcroAXDocEventSink_SinkHelper helper in m_aEventSinkHelpers)
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
     }
 }
