@@ -10,13 +10,14 @@ static class Program
 {
     static void Main()
     {
-        Threed();
-        AxThreed();
-        Reportman();
-        Acrobat();
+        ThreedEvents();
+        AxThreedEvents();
+        ReportmanEvents();
+        CRPEAutoEvents();
+        AcrobatEvents();
     }
 
-    static void Threed()
+    static void ThreedEvents()
     {
         Console.WriteLine("== 003_Threed: 3D command button (ISSPBCtrlEvents)");
         var button = new EventSource(typeof(Threed.ISSPBCtrlEvents));
@@ -91,7 +92,7 @@ static class Program
         return source;
     }
 
-    static void AxThreed()
+    static void AxThreedEvents()
     {
         Console.WriteLine("== 001_AxThreed: 3D check box (AxSSCheck)");
         var check = new AxSSCheck();
@@ -166,7 +167,7 @@ static class Program
         }
     }
 
-    static void Reportman()
+    static void ReportmanEvents()
     {
         Console.WriteLine("== 002_reportman: report preview control (IPreviewControlEvents)");
         var preview = new EventSource(typeof(reportman.IPreviewControlEvents));
@@ -226,7 +227,7 @@ static class Program
         Console.WriteLine("provider disposed, connections: {0}", report.Connections);
     }
 
-    static void Acrobat()
+    static void AcrobatEvents()
     {
         Console.WriteLine("== 006_Acrobat: embedded document control (_AcroAXDocEventSink)");
         var document = new EventSource(typeof(Acrobat._AcroAXDocEventSink));
@@ -242,5 +243,54 @@ static class Program
         ((IDisposable)events).Dispose();
         Console.WriteLine("provider disposed, connections: {0}", document.Connections);
         document.Fire("Stop");
+    }
+
+    static void CRPEAutoEvents()
+    {
+        Console.WriteLine("== 004_CRPEAuto: print job (_DReportEvents)");
+        var job = new EventSource(typeof(CRPEAuto._DReportEvents));
+        var jobEvents = job.Events<CRPEAuto._DReportEvents_Event>();
+        CRPEAuto._DReportEvents_StartEventHandler start = (CRPEAuto.CRPrintingDestination d, ref bool useDefault) => { Console.WriteLine("Start destination={0}, handler sets useDefault=false", d); useDefault = false; };
+        CRPEAuto._DReportEvents_StopEventHandler stop = (d, status) => Console.WriteLine("Stop destination={0} status={1}", d, status);
+        CRPEAuto._DReportEvents_ReadingRecordsEventHandler reading = (read, selected, cancelled, done, name) => Console.WriteLine("ReadingRecords read={0} selected={1} cancelled={2} done={3} report={4}", read, selected, cancelled, done, name);
+        CRPEAuto._DReportEvents_FieldMappingEventHandler mapping = (ref object reportFields, object databaseFields, ref bool useDefault) =>
+        {
+            Console.WriteLine("FieldMapping report fields={0}, handler maps them to {{Amount}}", string.Join(",", (string[])reportFields));
+            reportFields = new[] { "{Amount}" };
+            useDefault = false;
+        };
+        jobEvents.add_Start(start);
+        jobEvents.add_Stop(stop);
+        jobEvents.add_ReadingRecords(reading);
+        jobEvents.add_FieldMapping(mapping);
+        Console.WriteLine("back to the engine: useDefault={0}", job.Fire("Start", CRPEAuto.CRPrintingDestination.crToPrinter, true)[1]);
+        job.Fire("ReadingRecords", 120, 80, false, true, "sales.rpt");
+        object[] mapped = job.Fire("FieldMapping", new[] { "{Total}" }, new[] { "Amount" }, true);
+        Console.WriteLine("back to the engine: report fields={0} useDefault={1}", string.Join(",", (string[])mapped[0]), mapped[2]);
+        job.Fire("Stop", CRPEAuto.CRPrintingDestination.crToPrinter, CRPEAuto.CRPrintingProgress.crPrintingCompleted);
+        jobEvents.remove_Start(start);
+        jobEvents.remove_Stop(stop);
+        jobEvents.remove_ReadingRecords(reading);
+        jobEvents.remove_FieldMapping(mapping);
+        Console.WriteLine("handlers removed, connections: {0}", job.Connections);
+
+        Console.WriteLine("== 004_CRPEAuto: preview window (_DWindowEvents)");
+        var window = new EventSource(typeof(CRPEAuto._DWindowEvents));
+        var windowEvents = window.Events<CRPEAuto._DWindowEvents_Event>();
+        windowEvents.add_PrintButtonClicked((ref bool useDefault) => { Console.WriteLine("PrintButtonClicked, handler sets useDefault=false"); useDefault = false; });
+        windowEvents.add_SearchButtonClicked((string text, ref bool useDefault) => Console.WriteLine("SearchButtonClicked text={0}", text));
+        windowEvents.add_ZoomLevelChanging(level => Console.WriteLine("ZoomLevelChanging level={0}", level));
+        windowEvents.add_DrillOnGroup((object groups, CRPEAuto.CRDrillType type, ref bool useDefault, object name) => Console.WriteLine("DrillOnGroup groups={0} type={1} report={2}", string.Join(",", (string[])groups), type, name));
+        windowEvents.add_RightMouseClicked((CRPEAuto.CRClickAction action, short flags, int x, int y, object value, int handle, short section, ref bool useDefault, object name) => Console.WriteLine("RightMouseClicked action={0} x={1} y={2}", action, x, y));
+        windowEvents.add_ClosePrintWindow((ref bool useDefault) => Console.WriteLine("ClosePrintWindow"));
+        Console.WriteLine("back to the engine: useDefault={0}", window.Fire("PrintButtonClicked", true)[0]);
+        window.Fire("SearchButtonClicked", "total", true);
+        window.Fire("ZoomLevelChanging", (short)150);
+        window.Fire("DrillOnGroup", new[] { "2024", "May" }, CRPEAuto.CRDrillType.crDrillOnGroup, true, "sales.rpt");
+        window.Fire("RightMouseClicked", CRPEAuto.CRClickAction.crCARButtonUp, (short)0, 30, 40, null, 7, (short)3, true, "sales.rpt");
+        window.Fire("ClosePrintWindow", true);
+        Console.WriteLine("connections: {0}", window.Connections);
+        ((IDisposable)windowEvents).Dispose();
+        Console.WriteLine("provider disposed, connections: {0}", window.Connections);
     }
 }

@@ -63,6 +63,15 @@ namespace CRPEAuto {
         [DispId(42)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void ReadRecords();
+        
+        public virtual extern void add_Start(_DReportEvents_StartEventHandler handler);
+        public virtual extern void remove_Start(_DReportEvents_StartEventHandler handler);
+        public virtual extern void add_Stop(_DReportEvents_StopEventHandler handler);
+        public virtual extern void remove_Stop(_DReportEvents_StopEventHandler handler);
+        public virtual extern void add_ReadingRecords(_DReportEvents_ReadingRecordsEventHandler handler);
+        public virtual extern void remove_ReadingRecords(_DReportEvents_ReadingRecordsEventHandler handler);
+        public virtual extern void add_FieldMapping(_DReportEvents_FieldMappingEventHandler handler);
+        public virtual extern void remove_FieldMapping(_DReportEvents_FieldMappingEventHandler handler);
     }
     
     [ComImport()]
