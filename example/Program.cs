@@ -15,6 +15,7 @@ static class Program
         ReportmanEvents();
         CRPEAutoEvents();
         AcrobatEvents();
+        CRAXDDTEvents();
     }
 
     static void ThreedEvents()
@@ -292,5 +293,44 @@ static class Program
         Console.WriteLine("connections: {0}", window.Connections);
         ((IDisposable)windowEvents).Dispose();
         Console.WriteLine("provider disposed, connections: {0}", window.Connections);
+    }
+
+    static void CRAXDDTEvents()
+    {
+        Console.WriteLine("== 007_CRAXDDT: report (IReportEvent)");
+        var report = new EventSource(typeof(CRAXDDT.IReportEvent));
+        var events = report.Events<CRAXDDT.IReportEvent_Event>();
+        CRAXDDT.IReportEvent_NoDataEventHandler noData = (ref bool cancel) => { Console.WriteLine("NoData, handler sets cancel"); cancel = true; };
+        CRAXDDT.IReportEvent_BeforeFormatPageEventHandler before = page => Console.WriteLine("BeforeFormatPage page={0}", page);
+        CRAXDDT.IReportEvent_AfterFormatPageEventHandler after = page => Console.WriteLine("AfterFormatPage page={0}", page);
+        CRAXDDT.IReportEvent_FieldMappingEventHandler mapping = (ref object reportFields, object databaseFields, ref bool useDefault) =>
+        {
+            Console.WriteLine("FieldMapping report fields={0}, handler maps them to {{Orders.Amount}}", string.Join(",", (string[])reportFields));
+            reportFields = new[] { "{Orders.Amount}" };
+            useDefault = false;
+        };
+        events.add_NoData(noData);
+        events.add_BeforeFormatPage(before);
+        events.add_AfterFormatPage(after);
+        events.add_FieldMapping(mapping);
+        Console.WriteLine("back to the designer: cancel={0}", report.Fire("NoData", false)[0]);
+        report.Fire("BeforeFormatPage", 1);
+        report.Fire("AfterFormatPage", 1);
+        object[] mapped = report.Fire("FieldMapping", new[] { "{Amount}" }, new[] { "Orders.Amount" }, true);
+        Console.WriteLine("back to the designer: report fields={0} useDefault={1}", string.Join(",", (string[])mapped[0]), mapped[2]);
+        events.remove_NoData(noData);
+        events.remove_BeforeFormatPage(before);
+        events.remove_AfterFormatPage(after);
+        events.remove_FieldMapping(mapping);
+        Console.WriteLine("handlers removed, connections: {0}", report.Connections);
+
+        Console.WriteLine("== 007_CRAXDDT: section (ISectionEvent)");
+        var section = new EventSource(typeof(CRAXDDT.ISectionEvent));
+        var sectionEvents = section.Events<CRAXDDT.ISectionEvent_Event>();
+        CRAXDDT.ISectionEvent_FormatEventHandler format = info => Console.WriteLine("Format with formatting object {0}", info);
+        sectionEvents.add_Format(format);
+        section.Fire("Format", "PageHeaderSection1");
+        sectionEvents.remove_Format(format);
+        Console.WriteLine("handler removed, connections: {0}", section.Connections);
     }
 }

@@ -4,6 +4,11 @@ using System.Runtime.InteropServices;
 
 namespace CRAXDDT
 {
+	[ComImport, Guid("0BAC5BD2-44C9-11D1-ABEC-00A0C9274B91")]
+	public interface IGroupNameFieldDefinition
+	{
+	}
+
 	[ComImport, CoClass(typeof(GroupNameFieldDefinitionClass)), Guid("0BAC5BD8-44C9-11D1-ABEC-00A0C9274B91")]
 	public interface GroupNameFieldDefinition : IGroupNameFieldDefinition
 	{

@@ -4,6 +4,11 @@ namespace CRAXDDT
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [ComImport, Guid("0BAC5A32-44C9-11D1-ABEC-00A0C9274B91"), CoClass(typeof(DatabaseClass))]
+    public interface Database : IDatabase
+    {
+    }
+
     [ClassInterface(ClassInterfaceType.None), ComImport, Guid("0BAC5A30-44C9-11D1-ABEC-00A0C9274B91")]
     public class DatabaseClass : IDatabase, Database
     {

@@ -4,6 +4,16 @@ namespace CRAXDDT
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [ComImport, Guid("0BAC5A12-44C9-11D1-ABEC-00A0C9274B91")]
+    public interface IDatabaseFieldDefinition
+    {
+    }
+
+    [ComImport, Guid("0BAC5A12-44C9-11D1-ABEC-00A0C9274B91"), CoClass(typeof(DatabaseFieldDefinitionClass))]
+    public interface DatabaseFieldDefinition : IDatabaseFieldDefinition
+    {
+    }
+
     [ClassInterface(ClassInterfaceType.None), ComImport, Guid("0BAC5A10-44C9-11D1-ABEC-00A0C9274B91")]
     public class DatabaseFieldDefinitionClass : IDatabaseFieldDefinition, DatabaseFieldDefinition, IFieldDefinition, IDDatabaseFieldDefinition
     {

@@ -4,6 +4,11 @@ namespace CRAXDDT
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [ComImport, Guid("0BAC5A52-44C9-11D1-ABEC-00A0C9274B91"), CoClass(typeof(DatabaseTableClass))]
+    public interface DatabaseTable : IDatabaseTable
+    {
+    }
+
     [ClassInterface(ClassInterfaceType.None), ComImport, Guid("0BAC5A50-44C9-11D1-ABEC-00A0C9274B91")]
     public class DatabaseTableClass : IDatabaseTable, DatabaseTable
     {

@@ -5,6 +5,11 @@ namespace CRAXDDT
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.CustomMarshalers;
 
+    [ComImport, Guid("0BAC5A42-44C9-11D1-ABEC-00A0C9274B91"), CoClass(typeof(DatabaseTablesClass))]
+    public interface DatabaseTables : IDatabaseTables
+    {
+    }
+
     [ClassInterface(ClassInterfaceType.None), ComImport, Guid("0BAC5A40-44C9-11D1-ABEC-00A0C9274B91")]
     public class DatabaseTablesClass : IDatabaseTables, DatabaseTables, System.Collections.IEnumerable
     {

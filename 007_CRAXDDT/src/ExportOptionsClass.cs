@@ -4,6 +4,11 @@ namespace CRAXDDT
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [ComImport, Guid("0BAC5CC2-44C9-11D1-ABEC-00A0C9274B91"), CoClass(typeof(ExportOptionsClass))]
+    public interface ExportOptions : IExportOptions
+    {
+    }
+
     [Guid("0BAC5CC0-44C9-11D1-ABEC-00A0C9274B91"), ClassInterface(ClassInterfaceType.None), ComImport]
     public class ExportOptionsClass : IExportOptions, ExportOptions
     {

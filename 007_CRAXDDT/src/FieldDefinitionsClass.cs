@@ -5,6 +5,11 @@ namespace CRAXDDT
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.CustomMarshalers;
 
+    [ComImport, Guid("0BAC5E02-44C9-11D1-ABEC-00A0C9274B91"), CoClass(typeof(FieldDefinitionsClass))]
+    public interface FieldDefinitions : IFieldDefinitions
+    {
+    }
+
     [ClassInterface(ClassInterfaceType.None), ComImport, Guid("0BAC5E00-44C9-11D1-ABEC-00A0C9274B91")]
     public class FieldDefinitionsClass : IFieldDefinitions, FieldDefinitions, System.Collections.IEnumerable
     {

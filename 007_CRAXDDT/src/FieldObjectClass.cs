@@ -4,6 +4,11 @@ using System.Runtime.InteropServices;
 
 namespace CRAXDDT
 {
+	[ComImport, Guid("0BAC59C2-44C9-11D1-ABEC-00A0C9274B91"), CoClass(typeof(FieldObjectClass))]
+	public interface FieldObject : IFieldObject
+	{
+	}
+
 	[ComImport, Guid("0BAC59C0-44C9-11D1-ABEC-00A0C9274B91")]
 	[ClassInterface(ClassInterfaceType.None)]
 	public class FieldObjectClass : IFieldObject, FieldObject, IDFieldObject, IReportObject, IDReportObject

@@ -41,6 +41,11 @@ namespace CRAXDDT
         void Delete([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object index);
     }
     
+    [ComImport, Guid("0BAC5CB2-44C9-11D1-ABEC-00A0C9274B91"), CoClass(typeof(PageClass))]
+    public interface Page : IPage
+    {
+    }
+
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("0BAC5CB0-44C9-11D1-ABEC-00A0C9274B91")]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
@@ -103,6 +108,11 @@ namespace CRAXDDT
         void SetLineSpacing([System.Runtime.InteropServices.In()] double LineSpacing, [System.Runtime.InteropServices.In()] CRLineSpacingType LineSpacingType);
     }
     
+    [ComImport, Guid("0BAC5E12-44C9-11D1-ABEC-00A0C9274B91"), CoClass(typeof(ObjectSummaryFieldDefinitionsClass))]
+    public interface ObjectSummaryFieldDefinitions : IObjectSummaryFieldDefinitions
+    {
+    }
+
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("0BAC5E10-44C9-11D1-ABEC-00A0C9274B91")]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
@@ -122,6 +132,11 @@ namespace CRAXDDT
         public virtual extern void Delete([System.Runtime.InteropServices.In()] int index);
     }
     
+    [ComImport, Guid("0BAC5A82-44C9-11D1-ABEC-00A0C9274B91"), CoClass(typeof(OleObjectClass))]
+    public interface OleObject : ICROleObject
+    {
+    }
+
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("0BAC5A80-44C9-11D1-ABEC-00A0C9274B91")]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
@@ -221,7 +236,6 @@ namespace CRAXDDT
         FieldObject AddUnboundFieldObject([System.Runtime.InteropServices.In()] CRFieldValueType ValueType, [System.Runtime.InteropServices.In()] int Left, [System.Runtime.InteropServices.In()] int Top);
     }
 
-    [System.Runtime.InteropServices.TypeLibType(((short)(TypeLibTypeFlags.FHidden)))]
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void ISectionEvent_FormatEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object pFormattingInfo);
 
@@ -256,5 +270,29 @@ namespace CRAXDDT
         
         [System.Runtime.InteropServices.DispId(377)]
         void Delete([System.Runtime.InteropServices.In()] int index);
+    }
+
+    /// <summary>
+    /// Returned by ISection.AddLine, AddBox and AddBlobFieldObject, ITableLinks.Add and
+    /// ISubreportLinks.Add.
+    /// </summary>
+    public interface LineObject
+    {
+    }
+
+    public interface BoxObject
+    {
+    }
+
+    public interface BlobFieldObject
+    {
+    }
+
+    public interface TableLink
+    {
+    }
+
+    public interface SubreportLink
+    {
     }
 }

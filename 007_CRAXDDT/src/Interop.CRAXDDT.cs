@@ -602,6 +602,11 @@ namespace CRAXDDT {
         crNoYear = 2,
     }
     
+    [System.Runtime.InteropServices.ComImport(), System.Runtime.InteropServices.Guid("0BAC5E52-44C9-11D1-ABEC-00A0C9274B91"), System.Runtime.InteropServices.CoClass(typeof(CrossTabGroupClass))]
+    public interface CrossTabGroup : CRAXDDT.ICrossTabGroup
+    {
+    }
+
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.GuidAttribute("0BAC5E50-44C9-11D1-ABEC-00A0C9274B91")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
@@ -622,6 +627,11 @@ namespace CRAXDDT {
                     object ppField);
     }
     
+    [System.Runtime.InteropServices.ComImport(), System.Runtime.InteropServices.Guid("0BAC5E42-44C9-11D1-ABEC-00A0C9274B91"), System.Runtime.InteropServices.CoClass(typeof(CrossTabGroupsClass))]
+    public interface CrossTabGroups : CRAXDDT.ICrossTabGroups
+    {
+    }
+
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.GuidAttribute("0BAC5E40-44C9-11D1-ABEC-00A0C9274B91")]
@@ -648,6 +658,16 @@ namespace CRAXDDT {
                     [System.Runtime.InteropServices.In()] int index);
     }
     
+    [System.Runtime.InteropServices.ComImport(), System.Runtime.InteropServices.Guid("0BAC5AC2-44C9-11D1-ABEC-00A0C9274B91")]
+    public interface ICrossTabObject
+    {
+    }
+
+    [System.Runtime.InteropServices.ComImport(), System.Runtime.InteropServices.Guid("0BAC5AC2-44C9-11D1-ABEC-00A0C9274B91"), System.Runtime.InteropServices.CoClass(typeof(CrossTabObjectClass))]
+    public interface CrossTabObject : CRAXDDT.ICrossTabObject
+    {
+    }
+
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.GuidAttribute("0BAC5AC0-44C9-11D1-ABEC-00A0C9274B91")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]

@@ -479,6 +479,11 @@ namespace CRAXDDT {
 	}
 	
 	
+    [ComImport, Guid("0BAC5CF2-44C9-11D1-ABEC-00A0C9274B91"), CoClass(typeof(ApplicationClass))]
+    public interface Application : IApplication
+    {
+    }
+
     [Guid("0BAC5CF0-44C9-11D1-ABEC-00A0C9274B91"), ClassInterface(ClassInterfaceType.None), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class ApplicationClass : IApplication, Application {
         [DispId(288), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.Interface)]
@@ -499,6 +504,11 @@ namespace CRAXDDT {
         public virtual extern short GetVersion();
         [DispId(0x221), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void LogOnServerEx([MarshalAs(UnmanagedType.BStr), In] string pDllName, [MarshalAs(UnmanagedType.BStr), In] string pServerName, [MarshalAs(UnmanagedType.Struct), In, Optional] object pDatabaseName, [MarshalAs(UnmanagedType.Struct), Optional, In] object pUserID, [MarshalAs(UnmanagedType.Struct), Optional, In] object pPassword, [MarshalAs(UnmanagedType.Struct), Optional, In] object pServerType, [MarshalAs(UnmanagedType.Struct), Optional, In] object pConnectionString);
+    }
+
+    [ComImport, Guid("0BAC5992-44C9-11D1-ABEC-00A0C9274B91"), CoClass(typeof(AreaClass))]
+    public interface Area : IArea
+    {
     }
 
     [ClassInterface(ClassInterfaceType.None), Guid("0BAC5990-44C9-11D1-ABEC-00A0C9274B91"), ComImport]
@@ -775,13 +785,23 @@ namespace CRAXDDT {
         crOlapGraph
     }
 
-    public delegate void IReportEvent_AfterFormatPageEventHandler(int PageNumber);
+    [ComEventInterface(typeof(IReportEvent), typeof(IReportEvent_EventProvider)), ComVisible(false)]
+    public interface IReportEvent_Event
+    {
+        void add_NoData(IReportEvent_NoDataEventHandler d);
+        void remove_NoData(IReportEvent_NoDataEventHandler d);
+        void add_BeforeFormatPage(IReportEvent_BeforeFormatPageEventHandler d);
+        void remove_BeforeFormatPage(IReportEvent_BeforeFormatPageEventHandler d);
+        void add_AfterFormatPage(IReportEvent_AfterFormatPageEventHandler d);
+        void remove_AfterFormatPage(IReportEvent_AfterFormatPageEventHandler d);
+        void add_FieldMapping(IReportEvent_FieldMappingEventHandler d);
+        void remove_FieldMapping(IReportEvent_FieldMappingEventHandler d);
+    }
 
-    public delegate void IReportEvent_BeforeFormatPageEventHandler(int PageNumber);
-
-    public delegate void IReportEvent_FieldMappingEventHandler(ref object vCallFlags, object AdditionalData, ref bool DisableDefault);
-
-    public delegate void IReportEvent_NoDataEventHandler(ref bool DisableDefault);
-
-    public delegate void ISectionEvent_FormatEventHandler(object pSection);
+    [ComEventInterface(typeof(ISectionEvent), typeof(ISectionEvent_EventProvider)), ComVisible(false)]
+    public interface ISectionEvent_Event
+    {
+        void add_Format(ISectionEvent_FormatEventHandler d);
+        void remove_Format(ISectionEvent_FormatEventHandler d);
+    }
 }

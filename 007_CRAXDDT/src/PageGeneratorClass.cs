@@ -1,4 +1,9 @@
 namespace CRAXDDT {
+    [System.Runtime.InteropServices.ComImport(), System.Runtime.InteropServices.Guid("0BAC5C92-44C9-11D1-ABEC-00A0C9274B91"), System.Runtime.InteropServices.CoClass(typeof(PageGeneratorClass))]
+    public interface PageGenerator : IPageGenerator
+    {
+    }
+
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("0BAC5C90-44C9-11D1-ABEC-00A0C9274B91")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]

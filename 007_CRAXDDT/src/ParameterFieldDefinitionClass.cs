@@ -1,4 +1,9 @@
 namespace CRAXDDT {
+    [System.Runtime.InteropServices.ComImport(), System.Runtime.InteropServices.Guid("0BAC5BB2-44C9-11D1-ABEC-00A0C9274B91"), System.Runtime.InteropServices.CoClass(typeof(ParameterFieldDefinitionClass))]
+    public interface ParameterFieldDefinition : IParameterFieldDefinition
+    {
+    }
+
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("0BAC5BB0-44C9-11D1-ABEC-00A0C9274B91")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]

@@ -1,5 +1,10 @@
 namespace CRAXDDT
 {
+    [System.Runtime.InteropServices.ComImport(), System.Runtime.InteropServices.Guid("0BAC5962-44C9-11D1-ABEC-00A0C9274B91"), System.Runtime.InteropServices.CoClass(typeof(ReportClass))]
+    public interface Report : IReport, IReportEvent_Event
+    {
+    }
+
     /// <summary>
     /// The CoClass ReportClass.
     /// </summary>
@@ -472,5 +477,13 @@ namespace CRAXDDT
 
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool isOLAPReport();
+        public virtual extern void add_NoData(IReportEvent_NoDataEventHandler d);
+        public virtual extern void remove_NoData(IReportEvent_NoDataEventHandler d);
+        public virtual extern void add_BeforeFormatPage(IReportEvent_BeforeFormatPageEventHandler d);
+        public virtual extern void remove_BeforeFormatPage(IReportEvent_BeforeFormatPageEventHandler d);
+        public virtual extern void add_AfterFormatPage(IReportEvent_AfterFormatPageEventHandler d);
+        public virtual extern void remove_AfterFormatPage(IReportEvent_AfterFormatPageEventHandler d);
+        public virtual extern void add_FieldMapping(IReportEvent_FieldMappingEventHandler d);
+        public virtual extern void remove_FieldMapping(IReportEvent_FieldMappingEventHandler d);
     }
 }

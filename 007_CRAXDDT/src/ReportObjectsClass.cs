@@ -7,6 +7,11 @@ namespace CRAXDDT
     using System.Resources;
     using System.Runtime.InteropServices;
 
+    [ComImport, Guid("0BAC59B2-44C9-11D1-ABEC-00A0C9274B91"), CoClass(typeof(ReportObjectsClass))]
+    public interface ReportObjects : IReportObjects
+    {
+    }
+
     [ComImport, Guid("0BAC59B0-44C9-11D1-ABEC-00A0C9274B91"), ClassInterface(ClassInterfaceType.None)]
     public class ReportObjectsClass : IReportObjects, ReportObjects, IEnumerable
     {

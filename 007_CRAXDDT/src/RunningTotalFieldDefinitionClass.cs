@@ -6,6 +6,11 @@ namespace CRAXDDT
     using System.Resources;
     using System.Runtime.InteropServices;
 
+    [ComImport, Guid("0BAC5D62-44C9-11D1-ABEC-00A0C9274B91"), CoClass(typeof(RunningTotalFieldDefinitionClass))]
+    public interface RunningTotalFieldDefinition : IRunningTotalFieldDefinition
+    {
+    }
+
     [ComImport, Guid("0BAC5D60-44C9-11D1-ABEC-00A0C9274B91"), ClassInterface(ClassInterfaceType.None)]
     public class RunningTotalFieldDefinitionClass : IRunningTotalFieldDefinition, RunningTotalFieldDefinition, IFieldDefinition, IDRunningTotalFieldDefinition
     {

@@ -7,6 +7,11 @@ namespace CRAXDDT
     using System.Resources;
     using System.Runtime.InteropServices;
 
+    [ComImport, Guid("0BAC5D72-44C9-11D1-ABEC-00A0C9274B91"), CoClass(typeof(RunningTotalFieldDefinitionsClass))]
+    public interface RunningTotalFieldDefinitions : IRunningTotalFieldDefinitions
+    {
+    }
+
     [ComImport, Guid("0BAC5D70-44C9-11D1-ABEC-00A0C9274B91"), ClassInterface(ClassInterfaceType.None)]
     public class RunningTotalFieldDefinitionsClass : IRunningTotalFieldDefinitions, RunningTotalFieldDefinitions, IEnumerable
     {

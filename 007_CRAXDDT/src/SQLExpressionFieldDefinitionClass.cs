@@ -6,6 +6,11 @@ namespace CRAXDDT
     using System.Resources;
     using System.Runtime.InteropServices;
 
+    [ComImport, Guid("0BAC5DA2-44C9-11D1-ABEC-00A0C9274B91"), CoClass(typeof(SQLExpressionFieldDefinitionClass))]
+    public interface SQLExpressionFieldDefinition : ISQLExpressionFieldDefinition
+    {
+    }
+
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("0BAC5DA0-44C9-11D1-ABEC-00A0C9274B91")]
     public class SQLExpressionFieldDefinitionClass : ISQLExpressionFieldDefinition, SQLExpressionFieldDefinition, IFieldDefinition, IDSQLExpressionFieldDefinition
     {

@@ -7,6 +7,11 @@ namespace CRAXDDT
     using System.Resources;
     using System.Runtime.InteropServices;
 
+    [ComImport, Guid("0BAC5D92-44C9-11D1-ABEC-00A0C9274B91"), CoClass(typeof(SQLExpressionFieldDefinitionsClass))]
+    public interface SQLExpressionFieldDefinitions : ISQLExpressionFieldDefinitions
+    {
+    }
+
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("0BAC5D90-44C9-11D1-ABEC-00A0C9274B91")]
     public class SQLExpressionFieldDefinitionsClass : ISQLExpressionFieldDefinitions, SQLExpressionFieldDefinitions, IEnumerable
     {

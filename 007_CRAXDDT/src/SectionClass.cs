@@ -6,6 +6,11 @@ namespace CRAXDDT
     using System.Resources;
     using System.Runtime.InteropServices;
 
+    [ComImport, Guid("0BAC59A2-44C9-11D1-ABEC-00A0C9274B91"), CoClass(typeof(SectionClass))]
+    public interface Section : ISection, ISectionEvent_Event
+    {
+    }
+
     [ComImport, Guid("0BAC59A0-44C9-11D1-ABEC-00A0C9274B91"), ComSourceInterfaces("CRAXDDT.ISectionEvent\0\0"), ClassInterface(ClassInterfaceType.None)]
     public class SectionClass : ISection, Section, ISectionEvent_Event, IDSection
     {
@@ -102,5 +107,7 @@ namespace CRAXDDT
         public virtual extern void insertUnboundField([In] int Left, [In] int Top, [In] CRFieldValueType unboundFieldType);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void insertHyperLinks([In] uint hWnd, [In] int Left, [In] int Top);
+        public virtual extern void add_Format(ISectionEvent_FormatEventHandler d);
+        public virtual extern void remove_Format(ISectionEvent_FormatEventHandler d);
     }
 }

@@ -5,6 +5,11 @@ using System.Collections;
 
 namespace CRAXDDT
 {
+	[ComImport, Guid("0BAC5982-44C9-11D1-ABEC-00A0C9274B91"), CoClass(typeof(SectionsClass))]
+	public interface Sections : ISections
+	{
+	}
+
 	[ComImport()]
 	[Guid("0BAC5980-44C9-11D1-ABEC-00A0C9274B91")]
 	[ClassInterface(ClassInterfaceType.None)]

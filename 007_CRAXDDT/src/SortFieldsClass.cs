@@ -5,6 +5,11 @@ using System.Collections;
 
 namespace CRAXDDT
 {
+	[ComImport, Guid("0BAC5D02-44C9-11D1-ABEC-00A0C9274B91"), CoClass(typeof(SortFieldsClass))]
+	public interface SortFields : ISortFields
+	{
+	}
+
 	[ComImport()]
 	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("0BAC5D00-44C9-11D1-ABEC-00A0C9274B91")]

@@ -5,6 +5,16 @@ using System.Runtime.InteropServices;
 namespace CRAXDDT
 {
 
+	[ComImport, Guid("0BAC5BE2-44C9-11D1-ABEC-00A0C9274B91")]
+	public interface ISpecialVarFieldDefinition
+	{
+	}
+
+	[ComImport, Guid("0BAC5BE2-44C9-11D1-ABEC-00A0C9274B91"), CoClass(typeof(SpecialVarFieldDefinitionClass))]
+	public interface SpecialVarFieldDefinition : ISpecialVarFieldDefinition
+	{
+	}
+
 	[ComImport]
 	[Guid("0BAC5BE0-44C9-11D1-ABEC-00A0C9274B91")]
 	[ClassInterface(ClassInterfaceType.None)]

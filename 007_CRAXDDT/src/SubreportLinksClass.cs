@@ -5,6 +5,11 @@ using System.Collections;
 
 namespace CRAXDDT
 {
+	[ComImport, Guid("0BAC5E22-44C9-11D1-ABEC-00A0C9274B91"), CoClass(typeof(SubreportLinksClass))]
+	public interface SubreportLinks : ISubreportLinks
+	{
+	}
+
 	[ComImport()]
 	[Guid("0BAC5E20-44C9-11D1-ABEC-00A0C9274B91")]
 	[ClassInterface(ClassInterfaceType.None)]

@@ -5,6 +5,11 @@ using System.Runtime.InteropServices;
 namespace CRAXDDT
 {
 
+	[ComImport, Guid("0BAC59F2-44C9-11D1-ABEC-00A0C9274B91"), CoClass(typeof(SubreportObjectClass))]
+	public interface SubreportObject : ISubreportObject
+	{
+	}
+
 	[ComImport]
 	[Guid("0BAC59F0-44C9-11D1-ABEC-00A0C9274B91")]
 	[ClassInterface(ClassInterfaceType.None)]

@@ -5,6 +5,11 @@ using System.Runtime.InteropServices;
 namespace CRAXDDT
 {
 
+	[ComImport, Guid("0BAC5BF2-44C9-11D1-ABEC-00A0C9274B91"), CoClass(typeof(SummaryFieldDefinitionClass))]
+	public interface SummaryFieldDefinition : ISummaryFieldDefinition
+	{
+	}
+
 	[ComImport]
 	[Guid("0BAC5BF0-44C9-11D1-ABEC-00A0C9274B91")]
 	[ClassInterface(ClassInterfaceType.None)]

@@ -5,6 +5,11 @@ using System.Collections;
 
 namespace CRAXDDT
 {
+	[ComImport, Guid("0BAC5C02-44C9-11D1-ABEC-00A0C9274B91"), CoClass(typeof(SummaryFieldDefinitionsClass))]
+	public interface SummaryFieldDefinitions : ISummaryFieldDefinitions
+	{
+	}
+
 	[ComImport()]
 	[Guid("0BAC5C00-44C9-11D1-ABEC-00A0C9274B91")]
 	[ClassInterface(ClassInterfaceType.None)]

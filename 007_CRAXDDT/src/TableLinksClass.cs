@@ -5,6 +5,11 @@ using System.Collections;
 
 namespace CRAXDDT
 {
+	[ComImport, Guid("0BAC5DE2-44C9-11D1-ABEC-00A0C9274B91"), CoClass(typeof(TableLinksClass))]
+	public interface TableLinks : ITableLinks
+	{
+	}
+
 	[ComImport()]
 	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("0BAC5DE0-44C9-11D1-ABEC-00A0C9274B91")]

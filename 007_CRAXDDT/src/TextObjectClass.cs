@@ -4,6 +4,11 @@ namespace CRAXDDT
     using System.Runtime.InteropServices;
     using stdole;
 
+    [ComImport, Guid("0BAC59E2-44C9-11D1-ABEC-00A0C9274B91"), CoClass(typeof(TextObjectClass))]
+    public interface TextObject : ITextObject
+    {
+    }
+
     [Guid("0BAC59E0-44C9-11D1-ABEC-00A0C9274B91")]
     [ComImport]
     [ClassInterface(ClassInterfaceType.None)]
