@@ -1,7 +1,6 @@
 // Does the runtime's and the component's part for each library's events on the stand-in event
 // sources in stubs/, and prints what the handlers got and what went back to the component by ref.
 using System;
-using System.Runtime.InteropServices.ComTypes;
 using System.Windows.Forms;
 using AxThreed;
 using Stubs;
@@ -80,19 +79,6 @@ static class Program
         Console.WriteLine("handlers removed, connections: {0}", panel.Connections);
     }
 
-    // The ActiveX host's part that AxHost.CreateSink plays on Windows: advise the wrapper's
-    // multicaster on the control's event source.
-    static EventSource Connect(Type eventInterface, object multicaster)
-    {
-        var source = new EventSource(eventInterface);
-        Guid iid = eventInterface.GUID;
-        IConnectionPoint point;
-        source.FindConnectionPoint(ref iid, out point);
-        int cookie;
-        point.Advise(multicaster, out cookie);
-        return source;
-    }
-
     static void AxThreedEvents()
     {
         Console.WriteLine("== 001_AxThreed: 3D check box (AxSSCheck)");
@@ -104,7 +90,10 @@ static class Program
         check.MouseDownEvent += (s, e) => Console.WriteLine("MouseDownEvent button={0} shift={1} x={2} y={3}", e.button, e.shift, e.x, e.y);
         check.MouseMoveEvent += (s, e) => Console.WriteLine("MouseMoveEvent button={0} shift={1} x={2} y={3}", e.button, e.shift, e.x, e.y);
         check.MouseUpEvent += (s, e) => Console.WriteLine("MouseUpEvent button={0} shift={1} x={2} y={3}", e.button, e.shift, e.x, e.y);
-        var checkSource = Connect(typeof(Threed.ISSCBCtrlEvents), new AxSSCheckEventMulticaster(check));
+        // The ActiveX host's part, which AxHost.CreateSink plays on Windows (never call it on
+        // Mono): advise the wrapper's event multicaster on the control's event source.
+        var checkSource = new EventSource(typeof(Threed.ISSCBCtrlEvents));
+        checkSource.Advise(new AxSSCheckEventMulticaster(check));
         Console.WriteLine("back to the control: value={0}", checkSource.Fire("Click", (short)0)[0]);
         checkSource.Fire("KeyDown", (short)40, (short)0);
         Console.WriteLine("back to the control: keyAscii={0}", checkSource.Fire("KeyPress", (short)65)[0]);
@@ -122,7 +111,8 @@ static class Program
         command.MouseDownEvent += (s, e) => Console.WriteLine("MouseDownEvent button={0} shift={1} x={2} y={3}", e.button, e.shift, e.x, e.y);
         command.MouseMoveEvent += (s, e) => Console.WriteLine("MouseMoveEvent button={0} shift={1} x={2} y={3}", e.button, e.shift, e.x, e.y);
         command.MouseUpEvent += (s, e) => Console.WriteLine("MouseUpEvent button={0} shift={1} x={2} y={3}", e.button, e.shift, e.x, e.y);
-        var commandSource = Connect(typeof(Threed.ISSPBCtrlEvents), new AxSSCommandEventMulticaster(command));
+        var commandSource = new EventSource(typeof(Threed.ISSPBCtrlEvents));
+        commandSource.Advise(new AxSSCommandEventMulticaster(command));
         commandSource.Fire("Click");
         commandSource.Fire("KeyDown", (short)13, (short)1);
         Console.WriteLine("back to the control: keyAscii={0}", commandSource.Fire("KeyPress", (short)66)[0]);
@@ -138,7 +128,8 @@ static class Program
         frame.MouseDownEvent += (s, e) => Console.WriteLine("MouseDownEvent button={0} shift={1} x={2} y={3}", e.button, e.shift, e.x, e.y);
         frame.MouseMoveEvent += (s, e) => Console.WriteLine("MouseMoveEvent button={0} shift={1} x={2} y={3}", e.button, e.shift, e.x, e.y);
         frame.MouseUpEvent += (s, e) => Console.WriteLine("MouseUpEvent button={0} shift={1} x={2} y={3}", e.button, e.shift, e.x, e.y);
-        var frameSource = Connect(typeof(Threed.ISSFRCtrlEvents), new AxSSFrameEventMulticaster(frame));
+        var frameSource = new EventSource(typeof(Threed.ISSFRCtrlEvents));
+        frameSource.Advise(new AxSSFrameEventMulticaster(frame));
         frameSource.Fire("Click");
         frameSource.Fire("DblClick");
         frameSource.Fire("MouseDown", (short)1, (short)1, 10, 11);
@@ -151,7 +142,8 @@ static class Program
         ribbon.MouseDownEvent += (s, e) => Console.WriteLine("MouseDownEvent button={0} shift={1} x={2} y={3}", e.button, e.shift, e.x, e.y);
         ribbon.MouseMoveEvent += (s, e) => Console.WriteLine("MouseMoveEvent button={0} shift={1} x={2} y={3}", e.button, e.shift, e.x, e.y);
         ribbon.MouseUpEvent += (s, e) => Console.WriteLine("MouseUpEvent button={0} shift={1} x={2} y={3}", e.button, e.shift, e.x, e.y);
-        var ribbonSource = Connect(typeof(Threed.ISSRICtrlEvents), new AxSSRibbonEventMulticaster(ribbon));
+        var ribbonSource = new EventSource(typeof(Threed.ISSRICtrlEvents));
+        ribbonSource.Advise(new AxSSRibbonEventMulticaster(ribbon));
         Console.WriteLine("back to the control: value={0}", ribbonSource.Fire("Click", (short)0)[0]);
         ribbonSource.Fire("MouseDown", (short)1, (short)0, 1, 1);
         ribbonSource.Fire("MouseMove", (short)1, (short)0, 2, 2);

@@ -94,7 +94,11 @@ namespace Stubs
             }
         }
 
-        int Advise(object sink)
+        /// <summary>
+        /// Connects a sink and hands back its cookie: what a connection point's Advise does, and
+        /// what an ActiveX host does with a wrapper's event multicaster.
+        /// </summary>
+        public int Advise(object sink)
         {
             if (!eventInterface.IsInstanceOfType(sink))
                 throw new COMException("The sink does not implement " + eventInterface.Name, CONNECT_E_CANNOTCONNECT);

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices.ComTypes;
 using System.Windows.Forms;
 using AxThreed;
 using Stubs;
@@ -8,19 +7,6 @@ using Xunit;
 
 public class AxThreedTests
 {
-    // The ActiveX host's part that AxHost.CreateSink plays on Windows: advise the wrapper's
-    // multicaster on the control's event source.
-    static EventSource Connect(Type eventInterface, object multicaster)
-    {
-        var source = new EventSource(eventInterface);
-        Guid iid = eventInterface.GUID;
-        IConnectionPoint point;
-        source.FindConnectionPoint(ref iid, out point);
-        int cookie;
-        point.Advise(multicaster, out cookie);
-        return source;
-    }
-
     [Fact]
     public void CheckBoxEventsReachHandlersAndWriteBack()
     {
@@ -33,7 +19,8 @@ public class AxThreedTests
         control.MouseDownEvent += (s, e) => got.Add("MouseDown " + e.button + " " + e.shift + " " + e.x + " " + e.y + " " + (s == control));
         control.MouseMoveEvent += (s, e) => got.Add("MouseMove " + e.button + " " + e.shift + " " + e.x + " " + e.y);
         control.MouseUpEvent += (s, e) => got.Add("MouseUp " + e.button + " " + e.shift + " " + e.x + " " + e.y);
-        var source = Connect(typeof(Threed.ISSCBCtrlEvents), new AxSSCheckEventMulticaster(control));
+        var source = new EventSource(typeof(Threed.ISSCBCtrlEvents));
+        source.Advise(new AxSSCheckEventMulticaster(control));
 
         Assert.Equal((short)1, source.Fire("Click", (short)0)[0]);
         source.Fire("KeyDown", (short)40, (short)2);
@@ -57,7 +44,8 @@ public class AxThreedTests
         control.MouseDownEvent += (s, e) => got.Add("MouseDown " + e.button + " " + e.shift + " " + e.x + " " + e.y);
         control.MouseMoveEvent += (s, e) => got.Add("MouseMove " + e.button + " " + e.shift + " " + e.x + " " + e.y);
         control.MouseUpEvent += (s, e) => got.Add("MouseUp " + e.button + " " + e.shift + " " + e.x + " " + e.y);
-        var source = Connect(typeof(Threed.ISSPBCtrlEvents), new AxSSCommandEventMulticaster(control));
+        var source = new EventSource(typeof(Threed.ISSPBCtrlEvents));
+        source.Advise(new AxSSCommandEventMulticaster(control));
 
         source.Fire("Click");
         source.Fire("KeyDown", (short)13, (short)1);
@@ -79,7 +67,8 @@ public class AxThreedTests
         control.MouseDownEvent += (s, e) => got.Add("MouseDown " + e.button + " " + e.shift + " " + e.x + " " + e.y);
         control.MouseMoveEvent += (s, e) => got.Add("MouseMove " + e.button + " " + e.shift + " " + e.x + " " + e.y);
         control.MouseUpEvent += (s, e) => got.Add("MouseUp " + e.button + " " + e.shift + " " + e.x + " " + e.y);
-        var source = Connect(typeof(Threed.ISSFRCtrlEvents), new AxSSFrameEventMulticaster(control));
+        var source = new EventSource(typeof(Threed.ISSFRCtrlEvents));
+        source.Advise(new AxSSFrameEventMulticaster(control));
 
         source.Fire("Click");
         source.Fire("DblClick");
@@ -98,7 +87,8 @@ public class AxThreedTests
         control.MouseDownEvent += (s, e) => got.Add("MouseDown " + e.button + " " + e.shift + " " + e.x + " " + e.y);
         control.MouseMoveEvent += (s, e) => got.Add("MouseMove " + e.button + " " + e.shift + " " + e.x + " " + e.y);
         control.MouseUpEvent += (s, e) => got.Add("MouseUp " + e.button + " " + e.shift + " " + e.x + " " + e.y);
-        var source = Connect(typeof(Threed.ISSRICtrlEvents), new AxSSRibbonEventMulticaster(control));
+        var source = new EventSource(typeof(Threed.ISSRICtrlEvents));
+        source.Advise(new AxSSRibbonEventMulticaster(control));
 
         Assert.Equal((short)-1, source.Fire("Click", (short)0)[0]);
         source.Fire("MouseDown", (short)1, (short)0, 1, 1);
