@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Runtime.InteropServices;
 using Stubs;
 using Threed;
 using Xunit;
@@ -127,5 +128,17 @@ public class ThreedTests
         Assert.Equal(1, source.Connections);
         source.Fire("Click");
         Assert.Equal(new[] { "second", "keyUp", "first" }, got);
+    }
+
+    [Fact]
+    public void AFailedConnectLeavesTheProviderUnconnected()
+    {
+        var panel = new EventSource(typeof(ISSPNCtrlEvents));
+        var events = panel.Events<ISSPBCtrlEvents_Event>();
+        ISSPBCtrlEvents_ClickEventHandler click = () => { };
+        Assert.Throws<COMException>(() => events.add_Click(click));
+        events.remove_Click(click);
+        Assert.Throws<COMException>(() => events.add_Click(click));
+        Assert.Equal(0, panel.Connections);
     }
 }
