@@ -123,12 +123,11 @@ namespace Stubs
         {
         }
 
-        [ComVisible(true)]
-        public sealed class ConnectionPoint : IConnectionPoint, UCOMIConnectionPoint
+        sealed class ConnectionPoint : IConnectionPoint, UCOMIConnectionPoint
         {
             readonly EventSource source;
 
-            internal ConnectionPoint(EventSource source)
+            public ConnectionPoint(EventSource source)
             {
                 this.source = source;
             }
