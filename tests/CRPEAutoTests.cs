@@ -21,6 +21,7 @@ public class CRPEAutoTests
             reportFields = new[] { "mapped" };
             useDefault = false;
         };
+        events.remove_Start(start);
         events.add_Start(start);
         events.add_Stop(stop);
         events.add_ReadingRecords(reading);
@@ -51,6 +52,7 @@ public class CRPEAutoTests
         var source = new EventSource(typeof(_DWindowEvents));
         var events = source.Events<_DWindowEvents_Event>();
         var got = new List<string>();
+        events.remove_ActivatePrintWindow(() => got.Add("Activate"));
         events.add_CloseButtonClicked((short view, ref bool useDefault) => { got.Add("Close " + view); useDefault = false; });
         events.add_ExportButtonClicked((ref bool useDefault) => { got.Add("Export"); useDefault = false; });
         events.add_FirstPageButtonClicked((ref bool useDefault) => { got.Add("First"); useDefault = false; });

@@ -22,6 +22,7 @@ public class ReportmanCrystalTests
         IPreviewControlEvents_OnActivateEventHandler activate = () => got.Add("Activate");
         IPreviewControlEvents_OnDeactivateEventHandler deactivate = () => got.Add("Deactivate");
         IPreviewControlEvents_OnPaintEventHandler paint = () => got.Add("Paint");
+        events.remove_OnPaint(paint);
         events.add_OnPageDrawn(pageDrawn);
         events.add_OnWorkProgress(progress);
         events.add_OnKeyPress(keyPress);

@@ -97,6 +97,7 @@ namespace reportman
             System.Threading.Monitor.Enter(this);
             try
             {
+                if (this.m_aEventSinkHelpers == null) return;
                 // Read before the removal and counted over helpers of all events, so a value of 1
                 // means the helper being removed was the only subscription left on the provider.
                 int SinkCount = this.m_aEventSinkHelpers.Count;
@@ -169,6 +170,7 @@ namespace reportman
             System.Threading.Monitor.Enter(this);
             try
             {
+                if (this.m_aEventSinkHelpers == null) return;
                 int SinkCount = this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < SinkCount; i++)
                 {
@@ -228,6 +230,7 @@ namespace reportman
             System.Threading.Monitor.Enter(this);
             try
             {
+                if (this.m_aEventSinkHelpers == null) return;
                 int SinkCount = this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < SinkCount; i++)
                 {
@@ -286,6 +289,7 @@ namespace reportman
             System.Threading.Monitor.Enter(this);
             try
             {
+                if (this.m_aEventSinkHelpers == null) return;
                 int SinkCount = this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < SinkCount; i++)
                 {
@@ -344,6 +348,7 @@ namespace reportman
             System.Threading.Monitor.Enter(this);
             try
             {
+                if (this.m_aEventSinkHelpers == null) return;
                 int SinkCount = this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < SinkCount; i++)
                 {
@@ -402,6 +407,7 @@ namespace reportman
             System.Threading.Monitor.Enter(this);
             try
             {
+                if (this.m_aEventSinkHelpers == null) return;
                 int SinkCount = this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < SinkCount; i++)
                 {
@@ -459,6 +465,7 @@ namespace reportman
             System.Threading.Monitor.Enter(this);
             try
             {
+                if (this.m_aEventSinkHelpers == null) return;
                 int SinkCount = this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < SinkCount; i++)
                 {
@@ -516,6 +523,7 @@ namespace reportman
             System.Threading.Monitor.Enter(this);
             try
             {
+                if (this.m_aEventSinkHelpers == null) return;
                 int SinkCount = this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < SinkCount; i++)
                 {
@@ -571,6 +579,7 @@ namespace reportman
             System.Threading.Monitor.Enter(this);
             try
             {
+                if (this.m_aEventSinkHelpers == null) return;
                 int SinkCount = this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < SinkCount; i++)
                 {
@@ -629,6 +638,7 @@ namespace reportman
             System.Threading.Monitor.Enter(this);
             try
             {
+                if (this.m_aEventSinkHelpers == null) return;
                 int SinkCount = this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < SinkCount; i++)
                 {

@@ -219,6 +219,7 @@ namespace CRPEAuto
             System.Threading.Monitor.Enter(this);
             try
             {
+                if (this.m_aEventSinkHelpers == null) return;
                 // The count is taken before anything is removed; it is compared with 1 below to
                 // tell whether the helper found is the only one left for all four events.
                 int tmp = this.m_aEventSinkHelpers.Count;
@@ -295,6 +296,7 @@ namespace CRPEAuto
             System.Threading.Monitor.Enter(this);
             try
             {
+                if (this.m_aEventSinkHelpers == null) return;
                 // Same matching and teardown as remove_FieldMapping, but keyed on the
                 // ReadingRecords delegate field, so only helpers created by add_ReadingRecords can
                 // match.
@@ -360,6 +362,7 @@ namespace CRPEAuto
             System.Threading.Monitor.Enter(this);
             try
             {
+                if (this.m_aEventSinkHelpers == null) return;
                 int tmp = this.m_aEventSinkHelpers.Count;
                 for (int pos = 0; (pos < tmp); pos = (pos + 1))
                 {
@@ -424,6 +427,7 @@ namespace CRPEAuto
             System.Threading.Monitor.Enter(this);
             try
             {
+                if (this.m_aEventSinkHelpers == null) return;
                 int tmp = this.m_aEventSinkHelpers.Count;
                 for (int pos = 0; (pos < tmp); pos = (pos + 1))
                 {

@@ -84,6 +84,7 @@ internal sealed partial class _DWindowEvents_EventProvider : _DWindowEvents_Even
 	{
 		lock (this)
 		{
+			if (m_aEventSinkHelpers == null) return;
 			int count = m_aEventSinkHelpers.Count;
 			for (int index = 0; index < count; index++)
 			{
@@ -136,6 +137,7 @@ internal sealed partial class _DWindowEvents_EventProvider : _DWindowEvents_Even
 	{
 		lock (this)
 		{
+			if (m_aEventSinkHelpers == null) return;
 			int count = m_aEventSinkHelpers.Count;
 			for (int index = 0; index < count; index++)
 			{
@@ -179,6 +181,7 @@ internal sealed partial class _DWindowEvents_EventProvider : _DWindowEvents_Even
 	{
 		lock (this)
 		{
+			if (m_aEventSinkHelpers == null) return;
 			int count = m_aEventSinkHelpers.Count;
 			for (int index = 0; index < count; index++)
 			{
@@ -218,6 +221,7 @@ internal sealed partial class _DWindowEvents_EventProvider : _DWindowEvents_Even
 	{
 		lock (this)
 		{
+			if (m_aEventSinkHelpers == null) return;
 			int count = m_aEventSinkHelpers.Count;
 			for (int index = 0; index < count; index++)
 			{
@@ -262,6 +266,7 @@ internal sealed partial class _DWindowEvents_EventProvider : _DWindowEvents_Even
 	{
 		lock (this)
 		{
+			if (m_aEventSinkHelpers == null) return;
 			int count = m_aEventSinkHelpers.Count;
 			for (int index = 0; index < count; index++)
 			{
@@ -305,6 +310,7 @@ internal sealed partial class _DWindowEvents_EventProvider : _DWindowEvents_Even
 	{
 		lock (this)
 		{
+			if (m_aEventSinkHelpers == null) return;
 			int count = m_aEventSinkHelpers.Count;
 			// Reading the count once before the loop is sound only because every path that changes
 			// the list also breaks out at once.
@@ -344,6 +350,7 @@ internal sealed partial class _DWindowEvents_EventProvider : _DWindowEvents_Even
 	{
 		lock (this)
 		{
+			if (m_aEventSinkHelpers == null) return;
 			// Removing a handler that was never added, or was already removed, finds no match and
 			// returns without unadvising anything.
 			int count = m_aEventSinkHelpers.Count;
@@ -383,6 +390,7 @@ internal sealed partial class _DWindowEvents_EventProvider : _DWindowEvents_Even
 	{
 		lock (this)
 		{
+			if (m_aEventSinkHelpers == null) return;
 			// Only the PrintSetupButtonClicked field is compared, so removing this handler never
 			// touches helpers that carry other event delegates.
 			int count = m_aEventSinkHelpers.Count;
@@ -424,6 +432,7 @@ internal sealed partial class _DWindowEvents_EventProvider : _DWindowEvents_Even
 	{
 		lock (this)
 		{
+			if (m_aEventSinkHelpers == null) return;
 			int count = m_aEventSinkHelpers.Count;
 			for (int index = 0; index < count; index++)
 			{
@@ -463,6 +472,7 @@ internal sealed partial class _DWindowEvents_EventProvider : _DWindowEvents_Even
 	{
 		lock (this)
 		{
+			if (m_aEventSinkHelpers == null) return;
 			int count = m_aEventSinkHelpers.Count;
 			for (int index = 0; index < count; index++)
 			{
@@ -502,6 +512,7 @@ internal sealed partial class _DWindowEvents_EventProvider : _DWindowEvents_Even
 	{
 		lock (this)
 		{
+			if (m_aEventSinkHelpers == null) return;
 			int count = m_aEventSinkHelpers.Count;
 			for (int index = 0; index < count; index++)
 			{
@@ -539,6 +550,7 @@ internal sealed partial class _DWindowEvents_EventProvider : _DWindowEvents_Even
 	{
 		lock (this)
 		{
+			if (m_aEventSinkHelpers == null) return;
 			int count = m_aEventSinkHelpers.Count;
 			for (int index = 0; index < count; index++)
 			{
@@ -580,6 +592,7 @@ internal sealed partial class _DWindowEvents_EventProvider : _DWindowEvents_Even
 	{
 		lock (this)
 		{
+			if (m_aEventSinkHelpers == null) return;
 			int count = m_aEventSinkHelpers.Count;
 			for (int index = 0; index < count; index++)
 			{
@@ -617,6 +630,7 @@ internal sealed partial class _DWindowEvents_EventProvider : _DWindowEvents_Even
 	{
 		lock (this)
 		{
+			if (m_aEventSinkHelpers == null) return;
 			int count = m_aEventSinkHelpers.Count;
 			for (int index = 0; index < count; index++)
 			{
@@ -658,6 +672,7 @@ internal sealed partial class _DWindowEvents_EventProvider : _DWindowEvents_Even
 	{
 		lock (this)
 		{
+			if (m_aEventSinkHelpers == null) return;
 			int count = m_aEventSinkHelpers.Count;
 			for (int index = 0; index < count; index++)
 			{
@@ -695,6 +710,7 @@ internal sealed partial class _DWindowEvents_EventProvider : _DWindowEvents_Even
 	{
 		lock (this)
 		{
+			if (m_aEventSinkHelpers == null) return;
 			int count = m_aEventSinkHelpers.Count;
 			for (int index = 0; index < count; index++)
 			{
@@ -734,6 +750,7 @@ internal sealed partial class _DWindowEvents_EventProvider : _DWindowEvents_Even
 	{
 		lock (this)
 		{
+			if (m_aEventSinkHelpers == null) return;
 			int count = m_aEventSinkHelpers.Count;
 			for (int index = 0; index < count; index++)
 			{
@@ -775,6 +792,7 @@ internal sealed partial class _DWindowEvents_EventProvider : _DWindowEvents_Even
 	{
 		lock (this)
 		{
+			if (m_aEventSinkHelpers == null) return;
 			int count = m_aEventSinkHelpers.Count;
 			for (int index = 0; index < count; index++)
 			{
@@ -812,6 +830,7 @@ internal sealed partial class _DWindowEvents_EventProvider : _DWindowEvents_Even
 	{
 		lock (this)
 		{
+			if (m_aEventSinkHelpers == null) return;
 			int count = m_aEventSinkHelpers.Count;
 			for (int index = 0; index < count; index++)
 			{
@@ -852,6 +871,7 @@ internal sealed partial class _DWindowEvents_EventProvider : _DWindowEvents_Even
 	{
 		lock (this)
 		{
+			if (m_aEventSinkHelpers == null) return;
 			int count = m_aEventSinkHelpers.Count;
 			for (int index = 0; index < count; index++)
 			{

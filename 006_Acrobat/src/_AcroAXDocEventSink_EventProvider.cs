@@ -65,6 +65,7 @@ namespace Acrobat
 				System.Threading.Monitor.Enter(this);
 				try 
 				{
+					if (m_aEventSinkHelpers == null) return;
 					int listSize = m_aEventSinkHelpers.Count;
 					int i = 0;
 					if (0 < listSize)
