@@ -130,6 +130,7 @@ namespace CRAXDDT {
 			Monitor.Enter(this);
 			try
 			{
+				if(m_aEventSinkHelpers == null) return;
 				int count = m_aEventSinkHelpers.Count;
 				for(int i=0;i<count;i++)
 				{
@@ -190,6 +191,7 @@ namespace CRAXDDT {
 			Monitor.Enter(this);
 			try
 			{
+				if(m_aEventSinkHelpers == null) return;
 				int count = m_aEventSinkHelpers.Count;
 				for(int i=0;i<count;i++)
 				{
@@ -250,6 +252,7 @@ namespace CRAXDDT {
 			Monitor.Enter(this);
 			try
 			{
+				if(m_aEventSinkHelpers == null) return;
 				int count = m_aEventSinkHelpers.Count;
 				for(int i=0;i<count;i++)
 				{
@@ -310,6 +313,7 @@ namespace CRAXDDT {
 			Monitor.Enter(this);
 			try
 			{
+				if(m_aEventSinkHelpers == null) return;
 				int count = m_aEventSinkHelpers.Count;
 				for(int i=0;i<count;i++)
 				{
@@ -342,6 +346,15 @@ namespace CRAXDDT {
 		}
 		public void Dispose()
 		{
+			lock(this)
+				if(m_ConnectionPoint != null)
+				{
+					foreach(IReportEvent_SinkHelper spSink in m_aEventSinkHelpers)
+						m_ConnectionPoint.Unadvise(spSink.m_dwCookie);
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
 			GC.SuppressFinalize(this);
 		}
 		~IReportEvent_EventProvider()
@@ -439,6 +452,7 @@ namespace CRAXDDT {
 			Monitor.Enter(this);
 			try
 			{
+				if(m_aEventSinkHelpers == null) return;
 				int count = m_aEventSinkHelpers.Count;
 				for(int i=0;i<count;i++)
 				{
@@ -471,6 +485,15 @@ namespace CRAXDDT {
 		}
 		public void Dispose()
 		{
+			lock(this)
+				if(m_ConnectionPoint != null)
+				{
+					foreach(ISectionEvent_SinkHelper spSink in m_aEventSinkHelpers)
+						m_ConnectionPoint.Unadvise(spSink.m_dwCookie);
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
 			GC.SuppressFinalize(this);
 		}
 		~ISectionEvent_EventProvider()
