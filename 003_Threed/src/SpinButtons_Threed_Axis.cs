@@ -539,10 +539,21 @@ namespace Threed
         }
 
         /// <summary>
-        /// Dispose only calls GC.SuppressFinalize; advised helpers and the connection point are
-        /// released through the remove methods.
+        /// Unadvises every helper still listed and releases the connection point, as the last
+        /// remove does, so the provider is back in its unsubscribed state.
         /// </summary>
-        public void Dispose() { GC.SuppressFinalize(this); }
+        public void Dispose()
+        {
+            lock (this)
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (ISSPBCtrlEvents_SinkHelper helper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            GC.SuppressFinalize(this);
+        }
     }
 
     /// <summary>
@@ -1022,9 +1033,21 @@ namespace Threed
         }
 
         /// <summary>
-        /// Only suppresses finalization; connections end through the remove methods.
+        /// Ends every connection still open and releases the connection point, like the other
+        /// provider's Dispose.
         /// </summary>
-        public void Dispose() { GC.SuppressFinalize(this); }
+        public void Dispose()
+        {
+            lock (this)
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (ISSPNCtrlEvents_SinkHelper helper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            GC.SuppressFinalize(this);
+        }
     }
 
     /// <summary>
