@@ -65,10 +65,10 @@ namespace AxThreed {
 			set { if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FontUnderline", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet); ocx.FontUnderline = value;}
 		}
 
-		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),DispId(7),ComAliasName("StdType.IPictureDisp")] 
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),DispId(7),ComAliasName("stdole.IPictureDisp")] 
 		public virtual Image Picture {
 			get { if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Picture", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet); return (Image)GetPictureFromIPicture(ocx.Picture);}
-			set { if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Picture", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet); ocx.Picture = (StdType.IPictureDisp)GetIPictureFromPicture(value);}
+			set { if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Picture", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet); ocx.Picture = (stdole.IPictureDisp)GetIPictureFromPicture(value);}
 		}
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),DispId(8)] 
@@ -101,7 +101,7 @@ namespace AxThreed {
 			set { if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RoundedCorners", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet); ocx.RoundedCorners = value;}
 		}
 
-		[ComAliasName("StdType.IFontDisp")] 
+		[ComAliasName("stdole.IFontDisp")] 
 		[Browsable(true),DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),DispId(-512)] 
 		public override Font Font {
 			get { 
@@ -110,7 +110,7 @@ namespace AxThreed {
 			}
 			set {
 				base.Font = value;
-				 if (ocx != null) { ocx.Font =  (StdType.IFontDisp)GetIFontFromFont(value); }
+				 if (ocx != null) { ocx.Font =  (stdole.IFontDisp)GetIFontFromFont(value); }
 			}
 		}
 
@@ -150,10 +150,10 @@ namespace AxThreed {
 			set { if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MousePointer", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet); ocx.MousePointer = value;}
 		}
 
-		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),DispId(15),ComAliasName("StdType.IPictureDisp")] 
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),DispId(15),ComAliasName("stdole.IPictureDisp")] 
 		public virtual Image MouseIcon {
 			get { if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MouseIcon", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet); return (Image)GetPictureFromIPicture(ocx.MouseIcon);}
-			set { if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MouseIcon", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet); ocx.MouseIcon = (StdType.IPictureDisp)GetIPictureFromPicture(value);}
+			set { if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MouseIcon", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet); ocx.MouseIcon = (stdole.IPictureDisp)GetIPictureFromPicture(value);}
 		}
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),DispId(0)] 

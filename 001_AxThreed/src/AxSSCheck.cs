@@ -4,7 +4,7 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Threed;
-using StdType;
+using stdole;
 namespace AxThreed
 {
 	[AxHost.ClsidAttribute("{0ba686aa-f7d3-101a-993e-0000c0ef6f5e}")]
@@ -181,13 +181,13 @@ namespace AxThreed
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		[DispId( - 512 )]
 		[Browsable(true)]
-		[ComAliasName ("StdType.IFontDisp")]
+		[ComAliasName ("stdole.IFontDisp")]
 		public override System.Drawing.Font Font
 		{
 			get
 			{
 				if( ocx != null && base.PropsValid() )
-					return (Font)GetFontFromIFont(ocx.Font);
+					return GetFontFromIFont(ocx.Font);
 				else
 					return base.Font;
 
@@ -276,7 +276,7 @@ namespace AxThreed
 		}
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		[DispId( 11 )]
-		[ComAliasName ("StdType.IPictureDisp")]
+		[ComAliasName ("stdole.IPictureDisp")]
 		public virtual System.Drawing.Image MouseIcon
 		{
 			get

@@ -300,7 +300,7 @@ namespace AxThreed
         }
 
         [DispId(9)]
-        [ComAliasName("StdType.IPictureDisp")]
+        [ComAliasName("stdole.IPictureDisp")]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual Image PictureDn
         {
@@ -318,12 +318,12 @@ namespace AxThreed
                 {
                     throw new InvalidActiveXStateException("PictureDn", ActiveXInvokeKind.PropertySet);
                 }
-                ocx.PictureDn = (StdType.IPictureDisp)GetIPictureFromPicture(value);
+                ocx.PictureDn = (stdole.IPictureDisp)GetIPictureFromPicture(value);
             }
         }
 
         [DispId(10)]
-        [ComAliasName("StdType.IPictureDisp")]
+        [ComAliasName("stdole.IPictureDisp")]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual Image PictureDisabled
         {
@@ -341,13 +341,13 @@ namespace AxThreed
                 {
                     throw new InvalidActiveXStateException("PictureDisabled", ActiveXInvokeKind.PropertySet);
                 }
-                ocx.PictureDisabled = (StdType.IPictureDisp)GetIPictureFromPicture(value);
+                ocx.PictureDisabled = (stdole.IPictureDisp)GetIPictureFromPicture(value);
             }
         }
 
         [DispId(11)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        [ComAliasName("StdType.IPictureDisp")]
+        [ComAliasName("stdole.IPictureDisp")]
         public virtual Image PictureUp
         {
             get
@@ -364,7 +364,7 @@ namespace AxThreed
                 {
                     throw new InvalidActiveXStateException("PictureUp", ActiveXInvokeKind.PropertySet);
                 }
-                ocx.PictureUp = (StdType.IPictureDisp)GetIPictureFromPicture(value);
+                ocx.PictureUp = (stdole.IPictureDisp)GetIPictureFromPicture(value);
             }
         }
 
@@ -390,7 +390,7 @@ namespace AxThreed
             }
         }
 
-        [ComAliasName("StdType.IPictureDisp")]
+        [ComAliasName("stdole.IPictureDisp")]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         [DispId(13)]
         public virtual Image MouseIcon
@@ -409,7 +409,7 @@ namespace AxThreed
                 {
                     throw new InvalidActiveXStateException("MouseIcon", ActiveXInvokeKind.PropertySet);
                 }
-                ocx.MouseIcon = (StdType.IPictureDisp)GetIPictureFromPicture(value);
+                ocx.MouseIcon = (stdole.IPictureDisp)GetIPictureFromPicture(value);
             }
         }
 

@@ -195,7 +195,7 @@ namespace AxThreed
                 this.ocx.ShadowStyle = value;
             }
         }
-        [ComAliasName(@"StdType.IFontDisp")]
+        [ComAliasName(@"stdole.IFontDisp")]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         [Browsable(true)]
         [DispId(-512)]
@@ -210,7 +210,7 @@ namespace AxThreed
                 base.Font = value;
                 if (this.ocx != null) {
                     this.ocx.Font = 
-                            (StdType.IFontDisp) AxHost.GetIFontFromFont(value);
+                            (stdole.IFontDisp) AxHost.GetIFontFromFont(value);
                 }
             }
         }
@@ -265,7 +265,7 @@ namespace AxThreed
                 this.ocx.MousePointer = value;
             }
         }
-        [ComAliasName(@"StdType.IPictureDisp")]
+        [ComAliasName(@"stdole.IPictureDisp")]
         [DispId(12)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual Image MouseIcon {
@@ -280,7 +280,7 @@ namespace AxThreed
                     throw new AxHost.InvalidActiveXStateException("MouseIcon", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.MouseIcon = 
-                        (StdType.IPictureDisp) AxHost.GetIPictureFromPicture(value);
+                        (stdole.IPictureDisp) AxHost.GetIPictureFromPicture(value);
             }
         }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]

@@ -43,7 +43,7 @@ namespace Threed
         [DispId(10)]
         public virtual extern enumShadowStyleConstants ShadowStyle { get; set; }
         [DispId(-512)]
-        public virtual extern StdType.IFontDisp Font { get; set; }
+        public virtual extern stdole.IFontDisp Font { get; set; }
         [DispId(-513)]
         public virtual extern uint ForeColor { get; set; }
         [DispId(-514)]
@@ -51,7 +51,7 @@ namespace Threed
         [DispId(11)]
         public virtual extern enumMousePointerConstants MousePointer { get; set; }
         [DispId(12)]
-        public virtual extern StdType.IPictureDisp MouseIcon { get; set; }
+        public virtual extern stdole.IPictureDisp MouseIcon { get; set; }
         [DispId(0)]
         public virtual extern string _Caption { get; set; }
         [DispId(-515)]
@@ -138,15 +138,15 @@ namespace Threed
         [DispId(-514)]
         public virtual extern bool Enabled { get; set; }
         [DispId(9)]
-        public virtual extern StdType.IPictureDisp PictureDn { get; set; }
+        public virtual extern stdole.IPictureDisp PictureDn { get; set; }
         [DispId(10)]
-        public virtual extern StdType.IPictureDisp PictureDisabled { get; set; }
+        public virtual extern stdole.IPictureDisp PictureDisabled { get; set; }
         [DispId(11)]
-        public virtual extern StdType.IPictureDisp PictureUp { get; set; }
+        public virtual extern stdole.IPictureDisp PictureUp { get; set; }
         [DispId(12)]
         public virtual extern enumMousePointerConstants MousePointer { get; set; }
         [DispId(13)]
-        public virtual extern StdType.IPictureDisp MouseIcon { get; set; }
+        public virtual extern stdole.IPictureDisp MouseIcon { get; set; }
         [DispId(-515)]
         public virtual extern int hWnd { get; set; }
         [DispId(0)]

@@ -35,7 +35,7 @@ namespace Threed
         [DispId(10)]
         enumShadowStyleConstants ShadowStyle { get; set; }
         [DispId(-512)]
-        StdType.IFontDisp Font { get; set; }
+        stdole.IFontDisp Font { get; set; }
         [DispId(-513)]
         uint ForeColor { get; set; }
         [DispId(-514)]
@@ -43,7 +43,7 @@ namespace Threed
         [DispId(11)]
         enumMousePointerConstants MousePointer { get; set; }
         [DispId(12)]
-        StdType.IPictureDisp MouseIcon { get; set; }
+        stdole.IPictureDisp MouseIcon { get; set; }
         [DispId(0)]
         string _Caption { get; set; }
         [DispId(-515)]
@@ -58,11 +58,11 @@ namespace Threed
         [DispId(-601), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void DblClick();
         [DispId(-605), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        void MouseDown(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+        void MouseDown(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int X, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int Y);
         [DispId(-606), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        void MouseMove(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+        void MouseMove(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int X, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int Y);
         [DispId(-607), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        void MouseUp(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+        void MouseUp(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int X, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int Y);
     }
 
     [ComImport, Guid("0BA686B5-F7D3-101A-993E-0000C0EF6F5E"), InterfaceType((short) 2), TypeLibType((short) 0x90), DefaultMember("_Value")]
@@ -89,7 +89,7 @@ namespace Threed
         [DispId(6)]
         bool FontUnderline { get; set; }
         [DispId(7)]
-        StdType.IPictureDisp Picture { get; set; }
+        stdole.IPictureDisp Picture { get; set; }
         [DispId(8)]
         short BevelWidth { get; set; }
         [DispId(9)]
@@ -101,7 +101,7 @@ namespace Threed
         [DispId(13)]
         bool RoundedCorners { get; set; }
         [DispId(-512)]
-        StdType.IFontDisp Font { get; set; }
+        stdole.IFontDisp Font { get; set; }
         [DispId(-513)]
         uint ForeColor { get; set; }
         [DispId(-518)]
@@ -111,7 +111,7 @@ namespace Threed
         [DispId(14)]
         enumMousePointerConstants MousePointer { get; set; }
         [DispId(15)]
-        StdType.IPictureDisp MouseIcon { get; set; }
+        stdole.IPictureDisp MouseIcon { get; set; }
         [DispId(0)]
         bool _Value { get; set; }
         [DispId(-515)]
@@ -130,11 +130,11 @@ namespace Threed
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-604)]
         void KeyUp(short KeyCode, short Shift);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-605)]
-        void MouseDown(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+        void MouseDown(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int X, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int Y);
         [DispId(-606), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        void MouseMove(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+        void MouseMove(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int X, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int Y);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-607)]
-        void MouseUp(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+        void MouseUp(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int X, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int Y);
     }
 
     [ComImport, Guid("0BA686BA-F7D3-101A-993E-0000C0EF6F5E"), DefaultMember("_Caption"), InterfaceType((short) 2), TypeLibType((short) 0x90)]
@@ -154,11 +154,11 @@ namespace Threed
         [DispId(-601), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void DblClick();
         [DispId(-605), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        void MouseDown(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+        void MouseDown(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int X, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int Y);
         [DispId(-606), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        void MouseMove(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+        void MouseMove(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int X, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int Y);
         [DispId(-607), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        void MouseUp(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+        void MouseUp(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int X, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int Y);
     }
 
     [ComImport, TypeLibType((short) 0x90), InterfaceType((short) 2), Guid("0BA686BF-F7D3-101A-993E-0000C0EF6F5E"), DefaultMember("_Value")]
@@ -184,11 +184,11 @@ namespace Threed
         [DispId(-604), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void KeyUp(short KeyCode, short Shift);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-605)]
-        void MouseDown(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+        void MouseDown(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int X, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int Y);
         [DispId(-606), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        void MouseMove(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+        void MouseMove(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int X, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int Y);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-607)]
-        void MouseUp(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+        void MouseUp(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int X, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int Y);
     }
 
     [ComImport, InterfaceType((short) 2), DefaultMember("_Value"), Guid("0BA686C4-F7D3-101A-993E-0000C0EF6F5E"), TypeLibType((short) 0x90)]
@@ -219,15 +219,15 @@ namespace Threed
         [DispId(-514)]
         bool Enabled { get; set; }
         [DispId(9)]
-        StdType.IPictureDisp PictureDn { get; set; }
+        stdole.IPictureDisp PictureDn { get; set; }
         [DispId(10)]
-        StdType.IPictureDisp PictureDisabled { get; set; }
+        stdole.IPictureDisp PictureDisabled { get; set; }
         [DispId(11)]
-        StdType.IPictureDisp PictureUp { get; set; }
+        stdole.IPictureDisp PictureUp { get; set; }
         [DispId(12)]
         enumMousePointerConstants MousePointer { get; set; }
         [DispId(13)]
-        StdType.IPictureDisp MouseIcon { get; set; }
+        stdole.IPictureDisp MouseIcon { get; set; }
         [DispId(-515)]
         int hWnd { get; set; }
         [DispId(0)]
@@ -240,11 +240,11 @@ namespace Threed
         [DispId(1), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void Click(ref short Value);
         [DispId(-605), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        void MouseDown(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+        void MouseDown(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int X, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int Y);
         [DispId(-606), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        void MouseMove(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+        void MouseMove(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int X, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int Y);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-607)]
-        void MouseUp(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+        void MouseUp(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int X, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int Y);
     }
 
     [ComVisible(false)]
@@ -260,13 +260,13 @@ namespace Threed
     public delegate void ISSCBCtrlEvents_KeyUpEventHandler(short KeyCode, short Shift);
 
     [ComVisible(false)]
-    public delegate void ISSCBCtrlEvents_MouseDownEventHandler(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+    public delegate void ISSCBCtrlEvents_MouseDownEventHandler(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int X, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int Y);
 
     [ComVisible(false)]
-    public delegate void ISSCBCtrlEvents_MouseMoveEventHandler(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+    public delegate void ISSCBCtrlEvents_MouseMoveEventHandler(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int X, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int Y);
 
     [ComVisible(false)]
-    public delegate void ISSCBCtrlEvents_MouseUpEventHandler(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+    public delegate void ISSCBCtrlEvents_MouseUpEventHandler(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int X, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int Y);
 
     [ComVisible(false)]
     public delegate void ISSFRCtrlEvents_ClickEventHandler();
@@ -275,13 +275,13 @@ namespace Threed
     public delegate void ISSFRCtrlEvents_DblClickEventHandler();
 
     [ComVisible(false)]
-    public delegate void ISSFRCtrlEvents_MouseDownEventHandler(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+    public delegate void ISSFRCtrlEvents_MouseDownEventHandler(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int X, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int Y);
 
     [ComVisible(false)]
-    public delegate void ISSFRCtrlEvents_MouseMoveEventHandler(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+    public delegate void ISSFRCtrlEvents_MouseMoveEventHandler(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int X, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int Y);
 
     [ComVisible(false)]
-    public delegate void ISSFRCtrlEvents_MouseUpEventHandler(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+    public delegate void ISSFRCtrlEvents_MouseUpEventHandler(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int X, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int Y);
 
     [ComVisible(false)]
     public delegate void ISSPBCtrlEvents_ClickEventHandler();
@@ -296,13 +296,13 @@ namespace Threed
     public delegate void ISSPBCtrlEvents_KeyUpEventHandler(short KeyCode, short Shift);
 
     [ComVisible(false)]
-    public delegate void ISSPBCtrlEvents_MouseDownEventHandler(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+    public delegate void ISSPBCtrlEvents_MouseDownEventHandler(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int X, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int Y);
 
     [ComVisible(false)]
-    public delegate void ISSPBCtrlEvents_MouseMoveEventHandler(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+    public delegate void ISSPBCtrlEvents_MouseMoveEventHandler(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int X, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int Y);
 
     [ComVisible(false)]
-    public delegate void ISSPBCtrlEvents_MouseUpEventHandler(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+    public delegate void ISSPBCtrlEvents_MouseUpEventHandler(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int X, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int Y);
 
     [ComVisible(false)]
     public delegate void ISSPNCtrlEvents_ClickEventHandler();
@@ -311,13 +311,13 @@ namespace Threed
     public delegate void ISSPNCtrlEvents_DblClickEventHandler();
 
     [ComVisible(false)]
-    public delegate void ISSPNCtrlEvents_MouseDownEventHandler(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+    public delegate void ISSPNCtrlEvents_MouseDownEventHandler(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int X, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int Y);
 
     [ComVisible(false)]
-    public delegate void ISSPNCtrlEvents_MouseMoveEventHandler(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+    public delegate void ISSPNCtrlEvents_MouseMoveEventHandler(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int X, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int Y);
 
     [ComVisible(false)]
-    public delegate void ISSPNCtrlEvents_MouseUpEventHandler(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+    public delegate void ISSPNCtrlEvents_MouseUpEventHandler(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int X, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int Y);
 
     [ComVisible(false)]
     public delegate void ISSRBCtrlEvents_ClickEventHandler(ref short Value);
@@ -335,25 +335,25 @@ namespace Threed
     public delegate void ISSRBCtrlEvents_KeyUpEventHandler(short KeyCode, short Shift);
 
     [ComVisible(false)]
-    public delegate void ISSRBCtrlEvents_MouseDownEventHandler(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+    public delegate void ISSRBCtrlEvents_MouseDownEventHandler(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int X, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int Y);
 
     [ComVisible(false)]
-    public delegate void ISSRBCtrlEvents_MouseMoveEventHandler(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+    public delegate void ISSRBCtrlEvents_MouseMoveEventHandler(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int X, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int Y);
 
     [ComVisible(false)]
-    public delegate void ISSRBCtrlEvents_MouseUpEventHandler(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+    public delegate void ISSRBCtrlEvents_MouseUpEventHandler(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int X, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int Y);
 
     [ComVisible(false)]
     public delegate void ISSRICtrlEvents_ClickEventHandler(ref short Value);
 
     [ComVisible(false)]
-    public delegate void ISSRICtrlEvents_MouseDownEventHandler(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+    public delegate void ISSRICtrlEvents_MouseDownEventHandler(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int X, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int Y);
 
     [ComVisible(false)]
-    public delegate void ISSRICtrlEvents_MouseMoveEventHandler(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+    public delegate void ISSRICtrlEvents_MouseMoveEventHandler(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int X, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int Y);
 
     [ComVisible(false)]
-    public delegate void ISSRICtrlEvents_MouseUpEventHandler(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+    public delegate void ISSRICtrlEvents_MouseUpEventHandler(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int X, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int Y);
 
     public enum MousePointerConstants
     {
@@ -409,7 +409,7 @@ namespace Threed
         [DispId(9)]
         public virtual extern enumFont3DConstants Font3D { get; set; }
         [DispId(-512)]
-        public virtual extern StdType.IFontDisp Font { get; set; }
+        public virtual extern stdole.IFontDisp Font { get; set; }
         [DispId(-513)]
         public virtual extern uint ForeColor { get; set; }
         [DispId(-518)]
@@ -419,7 +419,7 @@ namespace Threed
         [DispId(10)]
         public virtual extern enumMousePointerConstants MousePointer { get; set; }
         [DispId(11)]
-        public virtual extern StdType.IPictureDisp MouseIcon { get; set; }
+        public virtual extern stdole.IPictureDisp MouseIcon { get; set; }
         [DispId(0)]
         public virtual extern bool _Value { get; set; }
         [DispId(-515)]
@@ -450,7 +450,7 @@ namespace Threed
         [DispId(6)]
         public virtual extern bool FontUnderline { get; set; }
         [DispId(7)]
-        public virtual extern StdType.IPictureDisp Picture { get; set; }
+        public virtual extern stdole.IPictureDisp Picture { get; set; }
         [DispId(8)]
         public virtual extern short BevelWidth { get; set; }
         [DispId(9)]
@@ -462,7 +462,7 @@ namespace Threed
         [DispId(13)]
         public virtual extern bool RoundedCorners { get; set; }
         [DispId(-512)]
-        public virtual extern StdType.IFontDisp Font { get; set; }
+        public virtual extern stdole.IFontDisp Font { get; set; }
         [DispId(-513)]
         public virtual extern uint ForeColor { get; set; }
         [DispId(-518)]
@@ -472,7 +472,7 @@ namespace Threed
         [DispId(14)]
         public virtual extern enumMousePointerConstants MousePointer { get; set; }
         [DispId(15)]
-        public virtual extern StdType.IPictureDisp MouseIcon { get; set; }
+        public virtual extern stdole.IPictureDisp MouseIcon { get; set; }
         [DispId(0)]
         public virtual extern bool _Value { get; set; }
         [DispId(-515)]

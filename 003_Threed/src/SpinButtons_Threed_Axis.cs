@@ -1182,7 +1182,7 @@ namespace Threed
         [DispId(9)]
         enumFont3DConstants Font3D { get; set; }
         [DispId(-512)]
-        StdType.IFontDisp Font { get; set; }
+        stdole.IFontDisp Font { get; set; }
         [DispId(-513)]
         uint ForeColor { get; set; }
         [DispId(-518)]
@@ -1192,7 +1192,7 @@ namespace Threed
         [DispId(10)]
         enumMousePointerConstants MousePointer { get; set; }
         [DispId(11)]
-        StdType.IPictureDisp MouseIcon { get; set; }
+        stdole.IPictureDisp MouseIcon { get; set; }
         [DispId(0)]
         bool _Value { get; set; }
         [DispId(-515)]
@@ -1234,12 +1234,12 @@ namespace Threed
         /// the sink as plain ints.
         /// </summary>
         [DispId(-605)]
-        void MouseDown(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+        void MouseDown(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int X, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int Y);
 
         [DispId(-606)]
-        void MouseMove(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+        void MouseMove(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int X, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int Y);
 
         [DispId(-607)]
-        void MouseUp(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+        void MouseUp(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int X, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int Y);
     }
 }
