@@ -67,7 +67,7 @@ namespace AxThreed {
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),DispId(7),ComAliasName("stdole.IPictureDisp")] 
 		public virtual Image Picture {
-			get { if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Picture", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet); return (Image)GetPictureFromIPicture(ocx.Picture);}
+			get { if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Picture", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet); return GetPictureFromIPicture(ocx.Picture);}
 			set { if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Picture", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet); ocx.Picture = (stdole.IPictureDisp)GetIPictureFromPicture(value);}
 		}
 
@@ -105,7 +105,7 @@ namespace AxThreed {
 		[Browsable(true),DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),DispId(-512)] 
 		public override Font Font {
 			get { 
-				if (ocx != null && PropsValid()) { return (System.Drawing.Font) GetFontFromIFont(ocx.Font); } 
+				if (ocx != null && PropsValid()) { return GetFontFromIFont(ocx.Font); } 
 				else { return base.Font; }
 			}
 			set {
@@ -117,12 +117,12 @@ namespace AxThreed {
 		[Browsable(true),DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),DispId(-513),ComAliasName("System.UInt32")] 
 		public override Color ForeColor {
 			get { 
-				if (ocx != null && PropsValid()) { return (System.Drawing.Color) GetColorFromOleColor(ocx.ForeColor); } 
+				if (ocx != null && PropsValid()) { return GetColorFromOleColor(ocx.ForeColor); } 
 				else { return base.ForeColor; }
 			}
 			set {
 				base.ForeColor = value;
-				 if (ocx != null) { ocx.ForeColor = (uint)GetOleColorFromColor(value); }
+				 if (ocx != null) { ocx.ForeColor = GetOleColorFromColor(value); }
 			}
 		}
 
@@ -152,7 +152,7 @@ namespace AxThreed {
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),DispId(15),ComAliasName("stdole.IPictureDisp")] 
 		public virtual Image MouseIcon {
-			get { if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MouseIcon", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet); return (Image)GetPictureFromIPicture(ocx.MouseIcon);}
+			get { if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MouseIcon", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet); return GetPictureFromIPicture(ocx.MouseIcon);}
 			set { if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MouseIcon", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet); ocx.MouseIcon = (stdole.IPictureDisp)GetIPictureFromPicture(value);}
 		}
 

@@ -208,7 +208,7 @@ namespace AxThreed
 			get
 			{
 				if( ocx != null && base.PropsValid() )
-					return (Color)GetColorFromOleColor(ocx.ForeColor);
+					return GetColorFromOleColor(ocx.ForeColor);
 				else
 					return base.ForeColor;
 
@@ -217,7 +217,7 @@ namespace AxThreed
 			{
 				base.ForeColor = value;
 				if( ocx != null )
-					ocx.ForeColor = (uint)GetOleColorFromColor(value);
+					ocx.ForeColor = GetOleColorFromColor(value);
 			}
 		}
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
@@ -283,7 +283,7 @@ namespace AxThreed
 			{
 				if( ocx == null )
 					throw new AxHost.InvalidActiveXStateException("MouseIcon",ActiveXInvokeKind.PropertyGet);
-				return (Image)GetPictureFromIPicture(ocx.MouseIcon);
+				return GetPictureFromIPicture(ocx.MouseIcon);
 			}
 			set
 			{

@@ -36,7 +36,7 @@ namespace AxThreed
         {
             get
             {
-                return (ocx != null && PropsValid()) ? GetColorFromOleColor((uint)ocx.BackColor) : base.BackColor;
+                return (ocx != null && PropsValid()) ? GetColorFromOleColor(ocx.BackColor) : base.BackColor;
             }
             set
             {
@@ -310,7 +310,7 @@ namespace AxThreed
                 {
                     throw new InvalidActiveXStateException("PictureDn", ActiveXInvokeKind.PropertyGet);
                 }
-                return (Image)GetPictureFromIPicture(ocx.PictureDn);
+                return GetPictureFromIPicture(ocx.PictureDn);
             }
             set
             {
@@ -333,7 +333,7 @@ namespace AxThreed
                 {
                     throw new InvalidActiveXStateException("PictureDisabled", ActiveXInvokeKind.PropertyGet);
                 }
-                return (Image)GetPictureFromIPicture(ocx.PictureDisabled);
+                return GetPictureFromIPicture(ocx.PictureDisabled);
             }
             set
             {
@@ -356,7 +356,7 @@ namespace AxThreed
                 {
                     throw new InvalidActiveXStateException("PictureUp", ActiveXInvokeKind.PropertyGet);
                 }
-                return (Image)GetPictureFromIPicture(ocx.PictureUp);
+                return GetPictureFromIPicture(ocx.PictureUp);
             }
             set
             {
@@ -401,7 +401,7 @@ namespace AxThreed
                 {
                     throw new InvalidActiveXStateException("MouseIcon", ActiveXInvokeKind.PropertyGet);
                 }
-                return (Image)GetPictureFromIPicture(ocx.MouseIcon);
+                return GetPictureFromIPicture(ocx.MouseIcon);
             }
             set
             {
@@ -462,12 +462,12 @@ namespace AxThreed
         public AxSSRibbon()
             : base("0ba686c3-f7d3-101a-993e-0000c0ef6f5e")
         {
-            SetAboutBoxDelegate((AboutBoxDelegate)AboutBox);
+            SetAboutBoxDelegate(AboutBox);
         }
 
         public virtual void AboutBox()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new InvalidActiveXStateException("AboutBox", ActiveXInvokeKind.MethodInvoke);
             }
@@ -476,7 +476,7 @@ namespace AxThreed
 
         public virtual void CtlRefresh()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new InvalidActiveXStateException("CtlRefresh", ActiveXInvokeKind.MethodInvoke);
             }
