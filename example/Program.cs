@@ -81,7 +81,7 @@ static class Program
 
     static void AxThreedEvents()
     {
-        Console.WriteLine("== 001_AxThreed: 3D check box (AxSSCheck)");
+        Console.WriteLine("== AxThreed: 3D check box (AxSSCheck)");
         var check = new AxSSCheck();
         check.ClickEvent += (s, e) => { Console.WriteLine("ClickEvent value={0}, handler sets it to 1", e.value); e.value = 1; };
         check.KeyDownEvent += (s, e) => Console.WriteLine("KeyDownEvent keyCode={0} shift={1}", e.keyCode, e.shift);
@@ -102,7 +102,7 @@ static class Program
         checkSource.Fire("MouseMove", (short)1, (short)0, 5, 6);
         checkSource.Fire("MouseUp", (short)1, (short)0, 7, 8);
 
-        Console.WriteLine("== 001_AxThreed: 3D command button (AxSSCommand)");
+        Console.WriteLine("== AxThreed: 3D command button (AxSSCommand)");
         var command = new AxSSCommand();
         command.ClickEvent += (s, e) => Console.WriteLine("ClickEvent");
         command.KeyDownEvent += (s, e) => Console.WriteLine("KeyDownEvent keyCode={0} shift={1}", e.keyCode, e.shift);
@@ -121,7 +121,7 @@ static class Program
         commandSource.Fire("MouseMove", (short)2, (short)0, 3, 4);
         commandSource.Fire("MouseUp", (short)2, (short)0, 5, 6);
 
-        Console.WriteLine("== 001_AxThreed: 3D frame (AxSSFrame)");
+        Console.WriteLine("== AxThreed: 3D frame (AxSSFrame)");
         var frame = new AxSSFrame();
         frame.ClickEvent += (s, e) => Console.WriteLine("ClickEvent");
         frame.DblClick += (s, e) => Console.WriteLine("DblClick");
@@ -136,7 +136,7 @@ static class Program
         frameSource.Fire("MouseMove", (short)1, (short)1, 12, 13);
         frameSource.Fire("MouseUp", (short)1, (short)1, 14, 15);
 
-        Console.WriteLine("== 001_AxThreed: 3D ribbon button (AxSSRibbon)");
+        Console.WriteLine("== AxThreed: 3D ribbon button (AxSSRibbon)");
         var ribbon = new AxSSRibbon();
         ribbon.ClickEvent += (s, e) => { Console.WriteLine("ClickEvent value={0}, handler sets it to -1", e.value); e.value = -1; };
         ribbon.MouseDownEvent += (s, e) => Console.WriteLine("MouseDownEvent button={0} shift={1} x={2} y={3}", e.button, e.shift, e.x, e.y);
@@ -149,7 +149,7 @@ static class Program
         ribbonSource.Fire("MouseMove", (short)1, (short)0, 2, 2);
         ribbonSource.Fire("MouseUp", (short)1, (short)0, 3, 3);
 
-        Console.WriteLine("== 001_AxThreed: a property with no control attached");
+        Console.WriteLine("== AxThreed: a property with no control attached");
         try
         {
             Console.WriteLine(check.Value);
