@@ -5,12 +5,12 @@ namespace Threed
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short) 144), Guid("0BA686B0-F7D3-101A-993E-0000C0EF6F5E"), InterfaceType((short) 2), DefaultMember("_Caption")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FHidden), Guid("0BA686B0-F7D3-101A-993E-0000C0EF6F5E"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), DefaultMember("_Caption")]
     public interface ISSFRCtrl
     {
         [DispId(-550), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void Refresh();
-        [TypeLibFunc((short) 0x40), DispId(-552), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(-552), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void AboutBox();
         [DispId(-518)]
         string Caption { get; set; }
@@ -50,7 +50,7 @@ namespace Threed
         int hWnd { get; set; }
     }
 
-    [ComImport, Guid("0BA686B1-F7D3-101A-993E-0000C0EF6F5E"), InterfaceType((short) 2)]
+    [ComImport, Guid("0BA686B1-F7D3-101A-993E-0000C0EF6F5E"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface ISSFRCtrlEvents
     {
         [DispId(-600), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -65,14 +65,14 @@ namespace Threed
         void MouseUp(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int X, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int Y);
     }
 
-    [ComImport, Guid("0BA686B5-F7D3-101A-993E-0000C0EF6F5E"), InterfaceType((short) 2), TypeLibType((short) 0x90), DefaultMember("_Value")]
+    [ComImport, Guid("0BA686B5-F7D3-101A-993E-0000C0EF6F5E"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FHidden), DefaultMember("_Value")]
     public interface ISSPBCtrl
     {
         [DispId(-551), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void DoClick();
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-550)]
         void Refresh();
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(-552)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(-552)]
         void AboutBox();
         [DispId(12)]
         bool Value { get; set; }
@@ -118,7 +118,7 @@ namespace Threed
         int hWnd { get; set; }
     }
 
-    [ComImport, Guid("0BA686B6-F7D3-101A-993E-0000C0EF6F5E"), InterfaceType((short) 2)]
+    [ComImport, Guid("0BA686B6-F7D3-101A-993E-0000C0EF6F5E"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface ISSPBCtrlEvents
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-600)]
@@ -137,16 +137,16 @@ namespace Threed
         void MouseUp(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int X, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int Y);
     }
 
-    [ComImport, Guid("0BA686BA-F7D3-101A-993E-0000C0EF6F5E"), DefaultMember("_Caption"), InterfaceType((short) 2), TypeLibType((short) 0x90)]
+    [ComImport, Guid("0BA686BA-F7D3-101A-993E-0000C0EF6F5E"), DefaultMember("_Caption"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FHidden)]
     public interface ISSPNCtrl
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-550)]
         void Refresh();
-        [TypeLibFunc((short) 0x40), DispId(-552), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(-552), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void AboutBox();
     }
 
-    [ComImport, Guid("0BA686BB-F7D3-101A-993E-0000C0EF6F5E"), InterfaceType((short) 2)]
+    [ComImport, Guid("0BA686BB-F7D3-101A-993E-0000C0EF6F5E"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface ISSPNCtrlEvents
     {
         [DispId(-600), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -161,16 +161,16 @@ namespace Threed
         void MouseUp(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int X, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int Y);
     }
 
-    [ComImport, TypeLibType((short) 0x90), InterfaceType((short) 2), Guid("0BA686BF-F7D3-101A-993E-0000C0EF6F5E"), DefaultMember("_Value")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FHidden), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("0BA686BF-F7D3-101A-993E-0000C0EF6F5E"), DefaultMember("_Value")]
     public interface ISSRBCtrl
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-550)]
         void Refresh();
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(-552)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(-552)]
         void AboutBox();
     }
 
-    [ComImport, InterfaceType((short) 2), Guid("0BA686C0-F7D3-101A-993E-0000C0EF6F5E")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("0BA686C0-F7D3-101A-993E-0000C0EF6F5E")]
     public interface ISSRBCtrlEvents
     {
         [DispId(1), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -191,12 +191,12 @@ namespace Threed
         void MouseUp(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int X, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int Y);
     }
 
-    [ComImport, InterfaceType((short) 2), DefaultMember("_Value"), Guid("0BA686C4-F7D3-101A-993E-0000C0EF6F5E"), TypeLibType((short) 0x90)]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), DefaultMember("_Value"), Guid("0BA686C4-F7D3-101A-993E-0000C0EF6F5E"), TypeLibType(TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FHidden)]
     public interface ISSRICtrl
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-550)]
         void Refresh();
-        [TypeLibFunc((short) 0x40), DispId(-552), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(-552), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void AboutBox();
         [DispId(-501)]
         uint BackColor { get; set; }
@@ -234,7 +234,7 @@ namespace Threed
         bool _Value { get; set; }
     }
 
-    [ComImport, InterfaceType((short) 2), Guid("0BA686C5-F7D3-101A-993E-0000C0EF6F5E")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("0BA686C5-F7D3-101A-993E-0000C0EF6F5E")]
     public interface ISSRICtrlEvents
     {
         [DispId(1), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -383,10 +383,10 @@ namespace Threed
         ssNoChange = 0
     }
 
-    [ComImport, ClassInterface(ClassInterfaceType.None), DefaultMember("_Value"), TypeLibType((short) 38), ComSourceInterfaces("Threed.ISSCBCtrlEvents\0\0"), Guid("0BA686AA-F7D3-101A-993E-0000C0EF6F5E")]
+    [ComImport, ClassInterface(ClassInterfaceType.None), DefaultMember("_Value"), TypeLibType(TypeLibTypeFlags.FControl | TypeLibTypeFlags.FLicensed | TypeLibTypeFlags.FCanCreate), ComSourceInterfaces("Threed.ISSCBCtrlEvents\0\0"), Guid("0BA686AA-F7D3-101A-993E-0000C0EF6F5E")]
     public class SSCheckClass : ISSCBCtrl, SSCheck, ISSCBCtrlEvents_Event
     {
-        [TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-552)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-552)]
         public virtual extern void AboutBox();
         [DispId(-550), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void Refresh();
@@ -426,14 +426,14 @@ namespace Threed
         public virtual extern int hWnd { get; set; }
     }
 
-    [ComImport, ComSourceInterfaces("Threed.ISSPBCtrlEvents\0\0"), ClassInterface(ClassInterfaceType.None), Guid("0BA686B4-F7D3-101A-993E-0000C0EF6F5E"), TypeLibType((short) 38), DefaultMember("_Value")]
+    [ComImport, ComSourceInterfaces("Threed.ISSPBCtrlEvents\0\0"), ClassInterface(ClassInterfaceType.None), Guid("0BA686B4-F7D3-101A-993E-0000C0EF6F5E"), TypeLibType(TypeLibTypeFlags.FControl | TypeLibTypeFlags.FLicensed | TypeLibTypeFlags.FCanCreate), DefaultMember("_Value")]
     public class SSCommandClass : ISSPBCtrl, SSCommand, ISSPBCtrlEvents_Event
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-551)]
         public virtual extern void DoClick();
         [DispId(-550), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void Refresh();
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-552), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-552), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void AboutBox();
         [DispId(12)]
         public virtual extern bool Value { get; set; }
@@ -523,12 +523,12 @@ namespace Threed
     {
     }
 
-    [ComVisible(false), TypeLibType((short) 16)]
+    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface ISSCBCtrlEvents_Event
     {
     }
 
-    [ComEventInterface(typeof(ISSPBCtrlEvents), typeof(ISSPBCtrlEvents_EventProvider)), ComVisible(false), TypeLibType((short) 16)]
+    [ComEventInterface(typeof(ISSPBCtrlEvents), typeof(ISSPBCtrlEvents_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface ISSPBCtrlEvents_Event
     {
         void add_Click(ISSPBCtrlEvents_ClickEventHandler handler);
@@ -547,17 +547,17 @@ namespace Threed
         void remove_MouseUp(ISSPBCtrlEvents_MouseUpEventHandler handler);
     }
 
-    [ComVisible(false), TypeLibType((short) 16)]
+    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface ISSFRCtrlEvents_Event
     {
     }
 
-    [ComVisible(false), TypeLibType((short) 16)]
+    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface ISSRBCtrlEvents_Event
     {
     }
 
-    [ComEventInterface(typeof(ISSPNCtrlEvents), typeof(ISSPNCtrlEvents_EventProvider)), ComVisible(false), TypeLibType((short) 16)]
+    [ComEventInterface(typeof(ISSPNCtrlEvents), typeof(ISSPNCtrlEvents_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface ISSPNCtrlEvents_Event
     {
         void add_Click(ISSPNCtrlEvents_ClickEventHandler handler);
@@ -572,7 +572,7 @@ namespace Threed
         void remove_MouseUp(ISSPNCtrlEvents_MouseUpEventHandler handler);
     }
 
-    [ComVisible(false), TypeLibType((short) 16)]
+    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface ISSRICtrlEvents_Event
     {
     }

@@ -1161,7 +1161,7 @@ namespace Threed
         [DispId(-550)]
         void Refresh();
 
-        [TypeLibFunc(64), DispId(-552)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(-552)]
         void AboutBox();
         [DispId(8)]
         bool Value { get; set; }
