@@ -60,7 +60,7 @@ namespace Threed
             // The ComTypes signature maps a failing HRESULT to an exception, so if no point is
             // found the exception leaves both fields null and the next add retries Init.
             m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
-            m_ConnectionPoint = (IConnectionPoint)pCP;
+            m_ConnectionPoint = pCP;
             // The list is created only after a connection point is in hand, keeping the
             // both-null-or-both-set rule.
             m_aEventSinkHelpers = new ArrayList();
@@ -719,7 +719,7 @@ namespace Threed
                                 153, 62, 0, 0,
                                 192, 239, 111, 94 });
             m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
-            m_ConnectionPoint = (IConnectionPoint)pCP;
+            m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new ArrayList();
         }
 
