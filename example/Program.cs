@@ -19,7 +19,7 @@ static class Program
 
     static void ThreedEvents()
     {
-        Console.WriteLine("== 003_Threed: 3D command button (ISSPBCtrlEvents)");
+        Console.WriteLine("== Threed: 3D command button (ISSPBCtrlEvents)");
         var button = new EventSource(typeof(Threed.ISSPBCtrlEvents));
         var buttonEvents = button.Events<Threed.ISSPBCtrlEvents_Event>();
         Threed.ISSPBCtrlEvents_ClickEventHandler click = () => Console.WriteLine("Click");
@@ -53,7 +53,7 @@ static class Program
         buttonEvents.remove_MouseUp(mouseUp);
         Console.WriteLine("handlers removed, connections: {0}", button.Connections);
 
-        Console.WriteLine("== 003_Threed: 3D panel (ISSPNCtrlEvents)");
+        Console.WriteLine("== Threed: 3D panel (ISSPNCtrlEvents)");
         var panel = new EventSource(typeof(Threed.ISSPNCtrlEvents));
         var panelEvents = panel.Events<Threed.ISSPNCtrlEvents_Event>();
         Threed.ISSPNCtrlEvents_ClickEventHandler panelClick = () => Console.WriteLine("Click");
