@@ -46,8 +46,8 @@ namespace reportman
             // Identifies the outgoing event interface whose connection point the container should
             // return, built from the GUID's 16-byte form.
             Guid TempGUID = new Guid(new byte[] { 0xEA, 0xE2, 0x64, 0x73, 0xEC, 0x8E, 0x73, 0x46, 0x90, 0x59, 0x3B, 0x07, 0x8C, 0x38, 0x87, 0x17 });
-            ((System.Runtime.InteropServices.UCOMIConnectionPointContainer)(this.m_ConnectionPointContainer)).FindConnectionPoint(ref TempGUID, out pCP);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.UCOMIConnectionPoint)(pCP));
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref TempGUID, out pCP);
+            this.m_ConnectionPoint = pCP;
             // A new list on every Init, so helpers advised on a released connection point are
             // never mixed with those of a new one.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -71,7 +71,7 @@ namespace reportman
                 // Advise hands back a cookie naming this one connection; Unadvise accepts only
                 // that cookie, so it is kept on the helper.
                 int TempCookie;
-                ((System.Runtime.InteropServices.UCOMIConnectionPoint)(this.m_ConnectionPoint)).Advise(TempSinkHelper, out TempCookie);
+                this.m_ConnectionPoint.Advise(TempSinkHelper, out TempCookie);
                 TempSinkHelper.m_dwCookie = TempCookie;
                 // Only this event's field is set; the helper's fields for other events stay null,
                 // which is why every remove method tests for null before comparing.
@@ -121,7 +121,7 @@ namespace reportman
                             // Drops the runtime wrapper's reference to the connection point. The
                             // container field is left as it is, so a later add can call Init
                             // again.
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(((System.Runtime.InteropServices.UCOMIConnectionPoint)(this.m_ConnectionPoint)));
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
                             // Clearing the list together with the connection point keeps the two
                             // fields in step: both set, or both null.
@@ -150,7 +150,7 @@ namespace reportman
                 if (this.m_ConnectionPoint == null) this.Init();
                 IPreviewControlEvents_SinkHelper TempSinkHelper = new IPreviewControlEvents_SinkHelper();
                 int TempCookie;
-                ((System.Runtime.InteropServices.UCOMIConnectionPoint)(this.m_ConnectionPoint)).Advise(TempSinkHelper, out TempCookie);
+                this.m_ConnectionPoint.Advise(TempSinkHelper, out TempCookie);
                 TempSinkHelper.m_dwCookie = TempCookie;
                 TempSinkHelper.m_OnWorkProgressDelegate = TempDelegate;
                 this.m_aEventSinkHelpers.Add(TempSinkHelper);
@@ -184,7 +184,7 @@ namespace reportman
                         // connected.
                         if ((SinkCount == 1))
                         {
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(((System.Runtime.InteropServices.UCOMIConnectionPoint)(this.m_ConnectionPoint)));
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
                             this.m_aEventSinkHelpers = null;
                         }
@@ -210,7 +210,7 @@ namespace reportman
                 if (this.m_ConnectionPoint == null) this.Init();
                 IPreviewControlEvents_SinkHelper TempSinkHelper = new IPreviewControlEvents_SinkHelper();
                 int TempCookie;
-                ((System.Runtime.InteropServices.UCOMIConnectionPoint)(this.m_ConnectionPoint)).Advise(TempSinkHelper, out TempCookie);
+                this.m_ConnectionPoint.Advise(TempSinkHelper, out TempCookie);
                 TempSinkHelper.m_dwCookie = TempCookie;
                 TempSinkHelper.m_OnPaintDelegate = TempDelegate;
                 this.m_aEventSinkHelpers.Add(TempSinkHelper);
@@ -243,7 +243,7 @@ namespace reportman
                         // on this provider.
                         if ((SinkCount == 1))
                         {
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(((System.Runtime.InteropServices.UCOMIConnectionPoint)(this.m_ConnectionPoint)));
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
                             this.m_aEventSinkHelpers = null;
                         }
@@ -269,7 +269,7 @@ namespace reportman
                 if (this.m_ConnectionPoint == null) this.Init();
                 IPreviewControlEvents_SinkHelper TempSinkHelper = new IPreviewControlEvents_SinkHelper();
                 int TempCookie;
-                ((System.Runtime.InteropServices.UCOMIConnectionPoint)(this.m_ConnectionPoint)).Advise(TempSinkHelper, out TempCookie);
+                this.m_ConnectionPoint.Advise(TempSinkHelper, out TempCookie);
                 TempSinkHelper.m_dwCookie = TempCookie;
                 TempSinkHelper.m_OnKeyPressDelegate = TempDelegate;
                 this.m_aEventSinkHelpers.Add(TempSinkHelper);
@@ -302,7 +302,7 @@ namespace reportman
                         // empty.
                         if ((SinkCount == 1))
                         {
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(((System.Runtime.InteropServices.UCOMIConnectionPoint)(this.m_ConnectionPoint)));
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
                             this.m_aEventSinkHelpers = null;
                         }
@@ -328,7 +328,7 @@ namespace reportman
                 if (this.m_ConnectionPoint == null) this.Init();
                 IPreviewControlEvents_SinkHelper TempSinkHelper = new IPreviewControlEvents_SinkHelper();
                 int TempCookie;
-                ((System.Runtime.InteropServices.UCOMIConnectionPoint)(this.m_ConnectionPoint)).Advise(TempSinkHelper, out TempCookie);
+                this.m_ConnectionPoint.Advise(TempSinkHelper, out TempCookie);
                 TempSinkHelper.m_dwCookie = TempCookie;
                 TempSinkHelper.m_OnDeactivateDelegate = TempDelegate;
                 this.m_aEventSinkHelpers.Add(TempSinkHelper);
@@ -361,7 +361,7 @@ namespace reportman
                         // remains.
                         if ((SinkCount == 1))
                         {
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(((System.Runtime.InteropServices.UCOMIConnectionPoint)(this.m_ConnectionPoint)));
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
                             this.m_aEventSinkHelpers = null;
                         }
@@ -387,7 +387,7 @@ namespace reportman
                 if (this.m_ConnectionPoint == null) this.Init();
                 IPreviewControlEvents_SinkHelper TempSinkHelper = new IPreviewControlEvents_SinkHelper();
                 int TempCookie;
-                ((System.Runtime.InteropServices.UCOMIConnectionPoint)(this.m_ConnectionPoint)).Advise(TempSinkHelper, out TempCookie);
+                this.m_ConnectionPoint.Advise(TempSinkHelper, out TempCookie);
                 TempSinkHelper.m_dwCookie = TempCookie;
                 TempSinkHelper.m_OnDestroyDelegate = TempDelegate;
                 this.m_aEventSinkHelpers.Add(TempSinkHelper);
@@ -420,7 +420,7 @@ namespace reportman
                         // state, with both fields null, ready for Init on the next add.
                         if ((SinkCount == 1))
                         {
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(((System.Runtime.InteropServices.UCOMIConnectionPoint)(this.m_ConnectionPoint)));
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
                             this.m_aEventSinkHelpers = null;
                         }
@@ -445,7 +445,7 @@ namespace reportman
                 if (this.m_ConnectionPoint == null) this.Init();
                 IPreviewControlEvents_SinkHelper TempSinkHelper = new IPreviewControlEvents_SinkHelper();
                 int TempCookie;
-                ((System.Runtime.InteropServices.UCOMIConnectionPoint)(this.m_ConnectionPoint)).Advise(TempSinkHelper, out TempCookie);
+                this.m_ConnectionPoint.Advise(TempSinkHelper, out TempCookie);
                 TempSinkHelper.m_dwCookie = TempCookie;
                 TempSinkHelper.m_OnDblClickDelegate = TempDelegate;
                 this.m_aEventSinkHelpers.Add(TempSinkHelper);
@@ -478,7 +478,7 @@ namespace reportman
                         // connection point is kept.
                         if ((SinkCount == 1))
                         {
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(((System.Runtime.InteropServices.UCOMIConnectionPoint)(this.m_ConnectionPoint)));
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
                             this.m_aEventSinkHelpers = null;
                         }
@@ -503,7 +503,7 @@ namespace reportman
                 if (this.m_ConnectionPoint == null) this.Init();
                 IPreviewControlEvents_SinkHelper TempSinkHelper = new IPreviewControlEvents_SinkHelper();
                 int TempCookie;
-                ((System.Runtime.InteropServices.UCOMIConnectionPoint)(this.m_ConnectionPoint)).Advise(TempSinkHelper, out TempCookie);
+                this.m_ConnectionPoint.Advise(TempSinkHelper, out TempCookie);
                 TempSinkHelper.m_dwCookie = TempCookie;
                 TempSinkHelper.m_OnCreateDelegate = TempDelegate;
                 this.m_aEventSinkHelpers.Add(TempSinkHelper);
@@ -535,7 +535,7 @@ namespace reportman
                         // True only if this create handler was the provider's only subscription.
                         if ((SinkCount == 1))
                         {
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(((System.Runtime.InteropServices.UCOMIConnectionPoint)(this.m_ConnectionPoint)));
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
                             this.m_aEventSinkHelpers = null;
                         }
@@ -560,7 +560,7 @@ namespace reportman
                 if (this.m_ConnectionPoint == null) this.Init();
                 IPreviewControlEvents_SinkHelper TempSinkHelper = new IPreviewControlEvents_SinkHelper();
                 int TempCookie;
-                ((System.Runtime.InteropServices.UCOMIConnectionPoint)(this.m_ConnectionPoint)).Advise(TempSinkHelper, out TempCookie);
+                this.m_ConnectionPoint.Advise(TempSinkHelper, out TempCookie);
                 TempSinkHelper.m_dwCookie = TempCookie;
                 TempSinkHelper.m_OnClickDelegate = TempDelegate;
                 this.m_aEventSinkHelpers.Add(TempSinkHelper);
@@ -592,7 +592,7 @@ namespace reportman
                         // last one left of any event.
                         if ((SinkCount == 1))
                         {
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(((System.Runtime.InteropServices.UCOMIConnectionPoint)(this.m_ConnectionPoint)));
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
                             this.m_aEventSinkHelpers = null;
                         }
@@ -618,7 +618,7 @@ namespace reportman
                 if (this.m_ConnectionPoint == null) this.Init();
                 IPreviewControlEvents_SinkHelper TempSinkHelper = new IPreviewControlEvents_SinkHelper();
                 int TempCookie;
-                ((System.Runtime.InteropServices.UCOMIConnectionPoint)(this.m_ConnectionPoint)).Advise(TempSinkHelper, out TempCookie);
+                this.m_ConnectionPoint.Advise(TempSinkHelper, out TempCookie);
                 TempSinkHelper.m_dwCookie = TempCookie;
                 TempSinkHelper.m_OnActivateDelegate = TempDelegate;
                 this.m_aEventSinkHelpers.Add(TempSinkHelper);
@@ -651,7 +651,7 @@ namespace reportman
                         // it clears both fields, and the next add of any event calls Init again.
                         if ((SinkCount == 1))
                         {
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(((System.Runtime.InteropServices.UCOMIConnectionPoint)(this.m_ConnectionPoint)));
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
                             this.m_aEventSinkHelpers = null;
                         }
@@ -718,8 +718,8 @@ namespace reportman
             // A different interface ID from the preview control's, so this provider binds to its
             // own connection point on the container.
             Guid TempGUID = new Guid(new byte[] { 0xA4, 0x9E, 0x90, 0x50, 0x4F, 0x8F, 0x65, 0x48, 0x87, 0x7D, 0x28, 0x7F, 0xC7, 0x07, 0x21, 0x77 });
-            ((System.Runtime.InteropServices.UCOMIConnectionPointContainer)(this.m_ConnectionPointContainer)).FindConnectionPoint(ref TempGUID, out pCP);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.UCOMIConnectionPoint)(pCP));
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref TempGUID, out pCP);
+            this.m_ConnectionPoint = pCP;
             // Starts an empty helper list for this connection point.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }

@@ -18,7 +18,7 @@ namespace reportman {
     /// members would send calls to the wrong slot.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)(4160))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.GuidAttribute("3D8043B8-E2F6-4F5D-B055-571924F5B0DC")]
     public interface IPreviewControl {
         
