@@ -162,7 +162,7 @@ static class Program
 
     static void ReportmanEvents()
     {
-        Console.WriteLine("== 002_reportman: report preview control (IPreviewControlEvents)");
+        Console.WriteLine("== reportman: report preview control (IPreviewControlEvents)");
         var preview = new EventSource(typeof(reportman.IPreviewControlEvents));
         var events = preview.Events<reportman.IPreviewControlEvents_Event>();
         reportman.IPreviewControlEvents_OnPageDrawnEventHandler pageDrawn = (a, b) => Console.WriteLine("OnPageDrawn {0} {1}", a, b);
