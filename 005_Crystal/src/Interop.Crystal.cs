@@ -3,7 +3,7 @@ namespace Crystal {
     using System.Runtime.InteropServices;
     
     
-    [TypeLibTypeAttribute(((short)(34)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FControl | TypeLibTypeFlags.FCanCreate)]
     [GuidAttribute("00025601-0000-0000-C000-000000000046")]
     [ComImport()]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]

@@ -26,10 +26,8 @@ namespace Crystal
 		/// Internal, so only code in this assembly can create sink helpers.
 		/// </summary>
 		internal CrystalReportEvents_SinkHelper()
-			: base()
 		{
 			m_dwCookie = 0;
-			return;
 		}
 
 	}
@@ -54,11 +52,10 @@ namespace Crystal
 			// A failing HRESULT from FindConnectionPoint surfaces as an exception, leaving both
 			// fields unassigned.
 			m_ConnectionPointContainer.FindConnectionPoint(ref tmp_guid, out aPoint);
-			m_ConnectionPoint = (UCOMIConnectionPoint)aPoint;
+			m_ConnectionPoint = aPoint;
 			// A new list is created on every call, so calling Init twice drops whatever helpers
 			// the earlier list held.
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
-			return;
 		}
 
 
@@ -69,7 +66,6 @@ namespace Crystal
 		public CrystalReportEvents_EventProvider(object container)
 		{
 			m_ConnectionPointContainer = (UCOMIConnectionPointContainer)container;
-			return;
 		}
 
 		/// <summary>
@@ -80,7 +76,6 @@ namespace Crystal
 		{
 		        Finalize(); 
 		        System.GC.SuppressFinalize(this); 
-			return;
 		}
 		private UCOMIConnectionPointContainer m_ConnectionPointContainer;
 		private System.Collections.ArrayList m_aEventSinkHelpers;
@@ -101,7 +96,7 @@ namespace Crystal
 
 	[ComImport]
 	[Guid("00025614-0000-0000-C000-000000000046")]
-	[TypeLibType(80)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden)]
 	public interface CrystalCtrl
 	{
 	  /// <summary>
