@@ -214,7 +214,7 @@ static class Program
         Console.WriteLine("provider disposed, connections: {0}", preview.Connections);
         preview.Fire("OnClick");
 
-        Console.WriteLine("== 005_Crystal: report control (CrystalReportEvents)");
+        Console.WriteLine("== Crystal: report control (CrystalReportEvents)");
         var report = new EventSource(typeof(Crystal.CrystalReportEvents));
         ((IDisposable)report.Events<Crystal.CrystalReportEvents_Event>()).Dispose();
         Console.WriteLine("provider disposed, connections: {0}", report.Connections);
