@@ -2,10 +2,11 @@
 
 namespace Acrobat
 {
+    using System.Runtime.InteropServices;
 
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("9B4CD3E8-4981-101B-9CA8-9240CE2738AE")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual)]
     public interface CAcroAVDoc
     {
 
@@ -52,7 +53,7 @@ namespace Acrobat
         bool SetTitle([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string szTitle);
 
         [System.Runtime.InteropServices.DispIdAttribute(14)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         bool OpenInWindow([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string szFullPath, [System.Runtime.InteropServices.InAttribute()] short hWnd);
 
         [System.Runtime.InteropServices.DispIdAttribute(15)]
@@ -90,7 +91,7 @@ namespace Acrobat
 
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("9B4CD3E9-4981-101B-9CA8-9240CE2738AE")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual)]
     public interface CAcroAVPageView
     {
 
@@ -152,7 +153,7 @@ namespace Acrobat
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("F2366405-A204-405B-A116-FCE5C748E13B")]
     [System.Runtime.InteropServices.CoClassAttribute(typeof(AcroPDPageClass))]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4304)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden)]
     public interface AcroPDPage : CAcroPDPage
     {
     }
@@ -241,7 +242,7 @@ namespace Acrobat
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("06949FDA-C926-4FEC-A400-0DC3F3A16096")]
     [System.Runtime.InteropServices.CoClassAttribute(typeof(AcroPDTextSelectClass))]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4304)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden)]
     public interface AcroPDTextSelect : CAcroPDTextSelect
     {
     }

@@ -20,10 +20,10 @@ namespace Acrobat
 		private void Init()
 		{
 			UCOMIConnectionPoint tmp = null;
-			Guid tmp2 = new Guid(0x2DEA7885, 0x1846, 0x411F, 0xA4, 0x1E, 0x01, 0x7A, 0x8F, 0xD7, 0x78, 0xFF);
+			Guid iid = new Guid(0x2DEA7885, 0x1846, 0x411F, 0xA4, 0x1E, 0x01, 0x7A, 0x8F, 0xD7, 0x78, 0xFF);
 			// If this lookup throws, m_ConnectionPoint stays null and the next add retries it.
-			m_ConnectionPointContainer.FindConnectionPoint(ref tmp2, out tmp);
-			m_ConnectionPoint = (UCOMIConnectionPoint)tmp;
+			m_ConnectionPointContainer.FindConnectionPoint(ref iid, out tmp);
+			m_ConnectionPoint = tmp;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
@@ -91,8 +91,8 @@ namespace Acrobat
 								break;
 							}
 
-							i = (i + 1);
-						} while (!(i >= listSize));
+							i++;
+						} while (i < listSize);
 					}
 				}
 				finally 
