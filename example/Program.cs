@@ -222,7 +222,7 @@ static class Program
 
     static void AcrobatEvents()
     {
-        Console.WriteLine("== 006_Acrobat: embedded document control (_AcroAXDocEventSink)");
+        Console.WriteLine("== Acrobat: embedded document control (_AcroAXDocEventSink)");
         var document = new EventSource(typeof(Acrobat._AcroAXDocEventSink));
         var events = document.Events<Acrobat._AcroAXDocEventSink_Event>();
         Acrobat._AcroAXDocEventSink_StopEventHandler first = () => Console.WriteLine("Stop reached the first handler");
