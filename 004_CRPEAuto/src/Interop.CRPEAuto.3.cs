@@ -71,7 +71,7 @@ namespace CRPEAuto {
         crWholePage = 2,
     }
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("66589B90-8F68-11D0-AA69-00A0C9274B91")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -94,7 +94,7 @@ namespace CRPEAuto {
         public virtual extern System.Collections.IEnumerator GetEnumerator();
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("66589940-8F68-11D0-AA69-00A0C9274B91")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -109,7 +109,7 @@ namespace CRPEAuto {
         public virtual extern void Verify();
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("66589C50-8F68-11D0-AA69-00A0C9274B91")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -122,7 +122,7 @@ namespace CRPEAuto {
         public virtual extern System.Collections.IEnumerator GetEnumerator();
     }
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("66589C30-8F68-11D0-AA69-00A0C9274B91")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -144,7 +144,7 @@ namespace CRPEAuto {
         public virtual extern System.Collections.IEnumerator GetEnumerator();
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("66589C40-8F68-11D0-AA69-00A0C9274B91")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -157,7 +157,7 @@ namespace CRPEAuto {
         public virtual extern System.Collections.IEnumerator GetEnumerator();
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("66589C20-8F68-11D0-AA69-00A0C9274B91")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -189,7 +189,7 @@ namespace CRPEAuto {
         public virtual extern void SetLocationEx([System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.BStr)] string Location, [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.Struct)] object SubLocation, [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.Struct)] object connectBuf);
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("665899D0-8F68-11D0-AA69-00A0C9274B91")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -211,7 +211,7 @@ namespace CRPEAuto {
         public virtual extern System.Collections.IEnumerator GetEnumerator();
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("66589B50-8F68-11D0-AA69-00A0C9274B91")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -233,7 +233,7 @@ namespace CRPEAuto {
         public virtual extern System.Collections.IEnumerator GetEnumerator();
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("66589A50-8F68-11D0-AA69-00A0C9274B91")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -248,7 +248,7 @@ namespace CRPEAuto {
         public virtual extern void PromptForExportOptions();
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("66589BA0-8F68-11D0-AA69-00A0C9274B91")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -270,7 +270,7 @@ namespace CRPEAuto {
         public virtual extern System.Collections.IEnumerator GetEnumerator();
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("66589980-8F68-11D0-AA69-00A0C9274B91")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -281,7 +281,7 @@ namespace CRPEAuto {
         public virtual extern bool Check();
     }
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("66589A00-8F68-11D0-AA69-00A0C9274B91")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -304,7 +304,7 @@ namespace CRPEAuto {
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4112)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.GuidAttribute("66589881-8F68-11D0-AA69-00A0C9274B91")]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface ICRApplication {
@@ -344,7 +344,7 @@ namespace CRPEAuto {
         short GetVersion();
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(13)]
         void LogOnSQLServerWithPrivateInfo([System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.BStr)] string DllName, int privateInfo);
     }

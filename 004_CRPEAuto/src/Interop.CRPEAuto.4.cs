@@ -8,7 +8,7 @@ namespace CRPEAuto {
     [ComImport()]
     [Guid("665898D1-8F68-11D0-AA69-00A0C9274B91")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType(((short)(4112)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden)]
     public interface ICRAreas {
 
         [DispId(-4)]
@@ -22,7 +22,7 @@ namespace CRPEAuto {
     [ComImport()]
     [Guid("66589B91-8F68-11D0-AA69-00A0C9274B91")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType(((short)(4112)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden)]
     public interface ICRCrossTabGroups {
 
         [DispId(5)]
@@ -45,7 +45,7 @@ namespace CRPEAuto {
     [ComImport()]
     [Guid("66589941-8F68-11D0-AA69-00A0C9274B91")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType(((short)(4112)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden)]
     public interface ICRDatabase {
 
         [DispId(7)]
@@ -60,7 +60,7 @@ namespace CRPEAuto {
     [ComImport()]
     [Guid("66589C51-8F68-11D0-AA69-00A0C9274B91")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType(((short)(4112)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden)]
     public interface ICRDatabaseFieldDefinitions {
 
         [DispId(-4)]
@@ -74,7 +74,7 @@ namespace CRPEAuto {
     [ComImport()]
     [Guid("66589C31-8F68-11D0-AA69-00A0C9274B91")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType(((short)(4112)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden)]
     public interface ICRDatabaseLinks {
 
         [DispId(5)]
@@ -105,7 +105,7 @@ namespace CRPEAuto {
     [ComImport()]
     [Guid("66589C41-8F68-11D0-AA69-00A0C9274B91")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType(((short)(4112)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden)]
     public interface ICRDatabaseParameters {
 
         [DispId(-4)]
@@ -119,7 +119,7 @@ namespace CRPEAuto {
     [ComImport()]
     [Guid("66589C21-8F68-11D0-AA69-00A0C9274B91")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType(((short)(4112)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden)]
     public interface ICRDatabaseTable {
 
         [DispId(15)]
@@ -160,7 +160,7 @@ namespace CRPEAuto {
     [ComImport()]
     [Guid("665899D1-8F68-11D0-AA69-00A0C9274B91")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType(((short)(4112)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden)]
     public interface ICRDatabaseTables {
 
         [DispId(5)]
@@ -192,7 +192,7 @@ namespace CRPEAuto {
     [ComImport()]
     [Guid("66589B51-8F68-11D0-AA69-00A0C9274B91")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType(((short)(4112)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden)]
     public interface ICREmbeddedFields {
 
         [DispId(5)]
@@ -215,7 +215,7 @@ namespace CRPEAuto {
     [ComImport()]
     [Guid("66589A51-8F68-11D0-AA69-00A0C9274B91")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType(((short)(4112)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden)]
     public interface ICRExportOptions {
 
         [DispId(29)]
@@ -230,7 +230,7 @@ namespace CRPEAuto {
     [ComImport()]
     [Guid("66589BA1-8F68-11D0-AA69-00A0C9274B91")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType(((short)(4112)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden)]
     public interface ICRFieldDefinitions {
 
         [DispId(5)]
@@ -253,7 +253,7 @@ namespace CRPEAuto {
     [ComImport()]
     [Guid("66589981-8F68-11D0-AA69-00A0C9274B91")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType(((short)(4112)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden)]
     public interface ICRFormulaFieldDefinition {
 
         [DispId(10)]
@@ -264,7 +264,7 @@ namespace CRPEAuto {
     [ComImport()]
     [Guid("66589A01-8F68-11D0-AA69-00A0C9274B91")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType(((short)(4112)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden)]
     public interface ICRFormulaFieldDefinitions {
 
         [DispId(5)]
@@ -289,7 +289,7 @@ namespace CRPEAuto {
     [ComImport()]
     [Guid("66589CC1-8F68-11D0-AA69-00A0C9274B91")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType(((short)(4112)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden)]
     public interface ICRPage {
 
         [DispId(6)]
@@ -311,7 +311,7 @@ namespace CRPEAuto {
     [ComImport()]
     [Guid("66589C91-8F68-11D0-AA69-00A0C9274B91")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType(((short)(4112)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden)]
     public interface ICRPageEngine {
 
         [DispId(5)]

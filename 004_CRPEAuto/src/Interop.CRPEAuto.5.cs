@@ -5,8 +5,8 @@ namespace CRPEAuto {
 	using Microsoft.Win32;
 	using System.Collections;
 	
-	[TypeLibType(((short)(2)))]
-	[ClassInterface(((short)(0)))]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("665898A0-8F68-11D0-AA69-00A0C9274B91")]
 	[ComImport()]
 	public class ViewClass : ICRView, View {
@@ -42,8 +42,8 @@ namespace CRPEAuto {
 		public virtual extern void ShowNextPage();
 	}
 	
-	[TypeLibType(((short)(2)))]
-	[ClassInterface(((short)(0)))]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("665898B0-8F68-11D0-AA69-00A0C9274B91")]
 	[ComImport()]
 	public class ViewsClass : ICRViews, Views, IEnumerable {
@@ -55,8 +55,8 @@ namespace CRPEAuto {
 		public virtual extern IEnumerator GetEnumerator();
 	}
 	
-	[TypeLibType(((short)(2)))]
-	[ClassInterface(((short)(0)))]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("665898C0-8F68-11D0-AA69-00A0C9274B91")]
 	[ComSourceInterfaces("CRPEAuto._DWindowEvents\0\0")]
 	[ComImport()]
@@ -178,9 +178,9 @@ namespace CRPEAuto {
 	[ComVisible(false)]
 	public delegate void _DWindowEvents_ZoomLevelChangingEventHandler(short ZoomLevel);
 	
-	[TypeLibType(((short)(4112)))]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden)]
 	[Guid("66589893-8F68-11D0-AA69-00A0C9274B91")]
-	[InterfaceType(((short)(2)))]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	[ComImport()]
 	public interface _DReportEvents {
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -197,9 +197,9 @@ namespace CRPEAuto {
 		void FieldMapping([MarshalAs(UnmanagedType.Struct)] ref object reportFieldArray, [MarshalAs(UnmanagedType.Struct)] object databaseFieldArray, ref bool useDefault);
 	}
 	
-	[TypeLibType(((short)(4112)))]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden)]
 	[Guid("665898C3-8F68-11D0-AA69-00A0C9274B91")]
-	[InterfaceType(((short)(2)))]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	[ComImport()]
 	public interface _DWindowEvents {
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -464,7 +464,7 @@ namespace CRPEAuto {
 	
 	[ComEventInterface(typeof(_DReportEvents), typeof(_DReportEvents_EventProvider))]
 	[ComVisible(false)]
-	[TypeLibType(((short)(16)))]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public interface _DReportEvents_Event {
 		void add_Start(_DReportEvents_StartEventHandler handler);
 		void remove_Start(_DReportEvents_StartEventHandler handler);
@@ -478,7 +478,7 @@ namespace CRPEAuto {
 	
 	[ComEventInterface(typeof(_DWindowEvents), typeof(_DWindowEvents_EventProvider))]
 	[ComVisible(false)]
-	[TypeLibType(((short)(16)))]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public interface _DWindowEvents_Event {
 		void add_ClosePrintWindow(_DWindowEvents_ClosePrintWindowEventHandler handler);
 		void remove_ClosePrintWindow(_DWindowEvents_ClosePrintWindowEventHandler handler);

@@ -13,7 +13,7 @@ namespace CRPEAuto
 {
 	using System.Runtime.InteropServices;
 
-[TypeLibType(((short) 16))]
+[TypeLibType(TypeLibTypeFlags.FHidden)]
 internal sealed partial class _DWindowEvents_EventProvider : _DWindowEvents_Event, System.IDisposable
 {
 	/// <summary>

@@ -3,8 +3,8 @@ using System.Collections.Generic;
 
 namespace CRPEAuto {
     [global::System.Runtime.InteropServices.ComImportAttribute()]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4112)))]
-    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(((System.Int16)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [global::System.Runtime.InteropServices.GuidAttribute("66589CA1-8F68-11D0-AA69-00A0C9274B91")]
     public interface ICRPageGenerator {
         
@@ -53,8 +53,8 @@ namespace CRPEAuto {
     }
     
     [global::System.Runtime.InteropServices.ComImportAttribute()]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4112)))]
-    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(((System.Int16)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [global::System.Runtime.InteropServices.GuidAttribute("66589CB1-8F68-11D0-AA69-00A0C9274B91")]
     public interface ICRPages {
         
@@ -65,8 +65,8 @@ namespace CRPEAuto {
     }
     
     [global::System.Runtime.InteropServices.ComImportAttribute()]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4112)))]
-    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(((System.Int16)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [global::System.Runtime.InteropServices.GuidAttribute("66589B41-8F68-11D0-AA69-00A0C9274B91")]
     public interface ICRParagraphs {
         
@@ -77,8 +77,8 @@ namespace CRPEAuto {
     }
     
     [global::System.Runtime.InteropServices.ComImportAttribute()]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4112)))]
-    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(((System.Int16)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [global::System.Runtime.InteropServices.GuidAttribute("66589A11-8F68-11D0-AA69-00A0C9274B91")]
     public interface ICRParameterFieldDefinitions {
         
@@ -98,8 +98,8 @@ namespace CRPEAuto {
     }
     
     [global::System.Runtime.InteropServices.ComImportAttribute()]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4112)))]
-    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(((System.Int16)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [global::System.Runtime.InteropServices.GuidAttribute("66589911-8F68-11D0-AA69-00A0C9274B91")]
     public interface ICRReportObjects {
         
@@ -110,8 +110,8 @@ namespace CRPEAuto {
     }
     
     [global::System.Runtime.InteropServices.ComImportAttribute()]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4112)))]
-    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(((System.Int16)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [global::System.Runtime.InteropServices.GuidAttribute("665899C1-8F68-11D0-AA69-00A0C9274B91")]
     public interface ICRParameterFieldDefinition {
         
@@ -125,8 +125,8 @@ namespace CRPEAuto {
     }
     
     [global::System.Runtime.InteropServices.ComImportAttribute()]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4112)))]
-    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(((System.Int16)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [global::System.Runtime.InteropServices.GuidAttribute("66589901-8F68-11D0-AA69-00A0C9274B91")]
     public interface ICRSection {
         
@@ -201,8 +201,8 @@ namespace CRPEAuto {
     }
     
     [global::System.Runtime.InteropServices.ComImportAttribute()]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4112)))]
-    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(((System.Int16)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [global::System.Runtime.InteropServices.GuidAttribute("665898F1-8F68-11D0-AA69-00A0C9274B91")]
     public interface ICRSections {
         
@@ -222,8 +222,8 @@ namespace CRPEAuto {
     }
     
     [global::System.Runtime.InteropServices.ComImportAttribute()]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4112)))]
-    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(((System.Int16)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [global::System.Runtime.InteropServices.GuidAttribute("66589891-8F68-11D0-AA69-00A0C9274B91")]
     public interface ICRReport {
         
