@@ -165,7 +165,7 @@ namespace CRPEAuto
             // If the container cannot supply the connection point, the call fails before
             // m_ConnectionPoint is set, so it stays null and the next add_ call tries Init again.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out tmp);
-            this.m_ConnectionPoint = ((UCOMIConnectionPoint)(tmp));
+            this.m_ConnectionPoint = tmp;
             // A fresh empty list each time Init runs, so a subscription made after everything was
             // removed starts with no helpers.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -201,7 +201,7 @@ namespace CRPEAuto
                 tmpSinkHelper.m_FieldMappingDelegate = managedSink;
                 // Stored so remove_ calls can find the helper by its delegate and read back its
                 // cookie.
-                this.m_aEventSinkHelpers.Add(((object)(tmpSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
             finally
             {
@@ -222,8 +222,8 @@ namespace CRPEAuto
                 if (this.m_aEventSinkHelpers == null) return;
                 // The count is taken before anything is removed; it is compared with 1 below to
                 // tell whether the helper found is the only one left for all four events.
-                int tmp = this.m_aEventSinkHelpers.Count;
-                for (int pos = 0; (pos < tmp); pos = (pos + 1))
+                int count = this.m_aEventSinkHelpers.Count;
+                for (int pos = 0; (pos < count); pos++)
                 {
                     CRPEAuto._DReportEvents_SinkHelper tmpSinkHelper = ((CRPEAuto._DReportEvents_SinkHelper)(this.m_aEventSinkHelpers[pos]));
                     // Helpers registered for other events have null here and are skipped. Delegate
@@ -239,9 +239,9 @@ namespace CRPEAuto
                         // helper.
                         this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
                         // Example: after add_Start and add_Stop the list holds 2, so removing Stop
-                        // sees tmp 2 and keeps the connection; a later remove_Start sees tmp 1 and
+                        // sees count 2 and keeps the connection; a later remove_Start sees count 1 and
                         // tears it down.
-                        if ((tmp <= 1))
+                        if ((count <= 1))
                         {
                             // Releasing the runtime-callable wrapper and nulling the field means
                             // the next add_ call runs Init and looks the connection point up again
@@ -280,7 +280,7 @@ namespace CRPEAuto
                 this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
                 tmpSinkHelper.m_dwCookie = tmpCookie;
                 tmpSinkHelper.m_ReadingRecordsDelegate = managedSink;
-                this.m_aEventSinkHelpers.Add(((object)(tmpSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
             finally
             {
@@ -300,8 +300,8 @@ namespace CRPEAuto
                 // Same matching and teardown as remove_FieldMapping, but keyed on the
                 // ReadingRecords delegate field, so only helpers created by add_ReadingRecords can
                 // match.
-                int tmp = this.m_aEventSinkHelpers.Count;
-                for (int pos = 0; (pos < tmp); pos = (pos + 1))
+                int count = this.m_aEventSinkHelpers.Count;
+                for (int pos = 0; (pos < count); pos++)
                 {
                     CRPEAuto._DReportEvents_SinkHelper tmpSinkHelper = ((CRPEAuto._DReportEvents_SinkHelper)(this.m_aEventSinkHelpers[pos]));
                     if (((tmpSinkHelper.m_ReadingRecordsDelegate != null) 
@@ -309,9 +309,9 @@ namespace CRPEAuto
                     {
                         this.m_aEventSinkHelpers.RemoveAt(pos);
                         this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
-                        // tmp still counts helpers for all four events, so the connection point
+                        // count still counts helpers for all four events, so the connection point
                         // survives while any FieldMapping, Stop or Start subscription remains.
-                        if ((tmp <= 1))
+                        if ((count <= 1))
                         {
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
@@ -346,7 +346,7 @@ namespace CRPEAuto
                 this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
                 tmpSinkHelper.m_dwCookie = tmpCookie;
                 tmpSinkHelper.m_StopDelegate = managedSink;
-                this.m_aEventSinkHelpers.Add(((object)(tmpSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
             finally
             {
@@ -363,8 +363,8 @@ namespace CRPEAuto
             try
             {
                 if (this.m_aEventSinkHelpers == null) return;
-                int tmp = this.m_aEventSinkHelpers.Count;
-                for (int pos = 0; (pos < tmp); pos = (pos + 1))
+                int count = this.m_aEventSinkHelpers.Count;
+                for (int pos = 0; (pos < count); pos++)
                 {
                     CRPEAuto._DReportEvents_SinkHelper tmpSinkHelper = ((CRPEAuto._DReportEvents_SinkHelper)(this.m_aEventSinkHelpers[pos]));
                     if (((tmpSinkHelper.m_StopDelegate != null) 
@@ -374,7 +374,7 @@ namespace CRPEAuto
                         this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
                         // As in the other remove_ methods, only removing the very last helper of
                         // any event releases the shared connection point.
-                        if ((tmp <= 1))
+                        if ((count <= 1))
                         {
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
@@ -411,7 +411,7 @@ namespace CRPEAuto
                 // Only the Start field is set, so this helper answers Start calls and ignores
                 // FieldMapping, ReadingRecords and Stop.
                 tmpSinkHelper.m_StartDelegate = managedSink;
-                this.m_aEventSinkHelpers.Add(((object)(tmpSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
             finally
             {
@@ -428,8 +428,8 @@ namespace CRPEAuto
             try
             {
                 if (this.m_aEventSinkHelpers == null) return;
-                int tmp = this.m_aEventSinkHelpers.Count;
-                for (int pos = 0; (pos < tmp); pos = (pos + 1))
+                int count = this.m_aEventSinkHelpers.Count;
+                for (int pos = 0; (pos < count); pos++)
                 {
                     CRPEAuto._DReportEvents_SinkHelper tmpSinkHelper = ((CRPEAuto._DReportEvents_SinkHelper)(this.m_aEventSinkHelpers[pos]));
                     // Only helpers whose Start delegate equals managedSink match; duplicates added
@@ -439,7 +439,7 @@ namespace CRPEAuto
                     {
                         this.m_aEventSinkHelpers.RemoveAt(pos);
                         this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
-                        if ((tmp <= 1))
+                        if ((count <= 1))
                         {
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;

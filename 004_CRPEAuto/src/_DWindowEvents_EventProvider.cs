@@ -41,7 +41,7 @@ internal sealed partial class _DWindowEvents_EventProvider : _DWindowEvents_Even
 		UCOMIConnectionPoint pCP = null;
 		// The sixteen bytes form the GUID of the event interface that the container is asked for.
 		// The lookup depends on every byte, so they must not be reordered or edited.
-		System.Guid tmp = new System.Guid(new byte[]{195, 152, 88, 102, (byte)104, (byte)143, 208, (byte)17, (byte)170, (byte)105, (byte)0, (byte)160, (byte)201, (byte)39, 75, (byte)145});
+		System.Guid tmp = new System.Guid(new byte[]{195, 152, 88, 102, 104, 143, 208, 17, 170, 105, 0, 160, 201, 39, 75, 145});
 		m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
 		m_ConnectionPoint = pCP;
 		// A fresh list is safe to create here because the teardown path nulls the list at the same
@@ -63,17 +63,17 @@ internal sealed partial class _DWindowEvents_EventProvider : _DWindowEvents_Even
 				Init();
 			// A new helper per handler means every handler gets its own cookie and can be
 			// unadvised on its own.
-			_DWindowEvents_SinkHelper tmp = new _DWindowEvents_SinkHelper();
+			_DWindowEvents_SinkHelper helper = new _DWindowEvents_SinkHelper();
 			int cookie = 0;
 			// Advise gives the helper to the COM source and returns the cookie that identifies
 			// this subscription. If Advise throws, the helper is never added to the list, so the
 			// list only holds advised helpers.
-			m_ConnectionPoint.Advise(tmp, out cookie);
-			tmp.m_dwCookie = cookie;
-			tmp.m_RightMouseClickedDelegate = handler;
+			m_ConnectionPoint.Advise(helper, out cookie);
+			helper.m_dwCookie = cookie;
+			helper.m_RightMouseClickedDelegate = handler;
 			// The list is in add order, and the remove accessors scan from index 0, so the oldest
 			// matching subscription is removed first.
-			m_aEventSinkHelpers.Add(tmp);
+			m_aEventSinkHelpers.Add(helper);
 		}
 	}
 	/// <summary>
@@ -122,15 +122,15 @@ internal sealed partial class _DWindowEvents_EventProvider : _DWindowEvents_Even
 		{
 			if (m_ConnectionPoint == null)
 				Init();
-			_DWindowEvents_SinkHelper tmp = new _DWindowEvents_SinkHelper();
+			_DWindowEvents_SinkHelper helper = new _DWindowEvents_SinkHelper();
 			int cookie = 0;
-			m_ConnectionPoint.Advise(tmp, out cookie);
-			tmp.m_dwCookie = cookie;
+			m_ConnectionPoint.Advise(helper, out cookie);
+			helper.m_dwCookie = cookie;
 			// Only the ShowGroup field of this helper is set. Its other delegate fields stay
 			// unset, which is what lets each remove accessor skip helpers that belong to other
 			// events.
-			tmp.m_ShowGroupDelegate = handler;
-			m_aEventSinkHelpers.Add(tmp);
+			helper.m_ShowGroupDelegate = handler;
+			m_aEventSinkHelpers.Add(helper);
 		}
 	}
 	public void remove_ShowGroup(_DWindowEvents_ShowGroupEventHandler handler)
@@ -169,12 +169,12 @@ internal sealed partial class _DWindowEvents_EventProvider : _DWindowEvents_Even
 		{
 			if (m_ConnectionPoint == null)
 				Init();
-			_DWindowEvents_SinkHelper tmp = new _DWindowEvents_SinkHelper();
+			_DWindowEvents_SinkHelper helper = new _DWindowEvents_SinkHelper();
 			int cookie = 0;
-			m_ConnectionPoint.Advise(tmp, out cookie);
-			tmp.m_dwCookie = cookie;
-			tmp.m_DrillOnDetailDelegate = handler;
-			m_aEventSinkHelpers.Add(tmp);
+			m_ConnectionPoint.Advise(helper, out cookie);
+			helper.m_dwCookie = cookie;
+			helper.m_DrillOnDetailDelegate = handler;
+			m_aEventSinkHelpers.Add(helper);
 		}
 	}
 	public void remove_DrillOnDetail(_DWindowEvents_DrillOnDetailEventHandler handler)
@@ -209,12 +209,12 @@ internal sealed partial class _DWindowEvents_EventProvider : _DWindowEvents_Even
 		{
 			if (m_ConnectionPoint == null)
 				Init();
-			_DWindowEvents_SinkHelper tmp = new _DWindowEvents_SinkHelper();
+			_DWindowEvents_SinkHelper helper = new _DWindowEvents_SinkHelper();
 			int cookie = 0;
-			m_ConnectionPoint.Advise(tmp, out cookie);
-			tmp.m_dwCookie = cookie;
-			tmp.m_DrillOnGroupDelegate = handler;
-			m_aEventSinkHelpers.Add(tmp);
+			m_ConnectionPoint.Advise(helper, out cookie);
+			helper.m_dwCookie = cookie;
+			helper.m_DrillOnGroupDelegate = handler;
+			m_aEventSinkHelpers.Add(helper);
 		}
 	}
 	public void remove_DrillOnGroup(_DWindowEvents_DrillOnGroupEventHandler handler)
@@ -254,12 +254,12 @@ internal sealed partial class _DWindowEvents_EventProvider : _DWindowEvents_Even
 		{
 			if (m_ConnectionPoint == null)
 				Init();
-			_DWindowEvents_SinkHelper tmp = new _DWindowEvents_SinkHelper();
+			_DWindowEvents_SinkHelper helper = new _DWindowEvents_SinkHelper();
 			int cookie = 0;
-			m_ConnectionPoint.Advise(tmp, out cookie);
-			tmp.m_dwCookie = cookie;
-			tmp.m_GroupTreeButtonClickedDelegate = handler;
-			m_aEventSinkHelpers.Add(tmp);
+			m_ConnectionPoint.Advise(helper, out cookie);
+			helper.m_dwCookie = cookie;
+			helper.m_GroupTreeButtonClickedDelegate = handler;
+			m_aEventSinkHelpers.Add(helper);
 		}
 	}
 	public void remove_GroupTreeButtonClicked(_DWindowEvents_GroupTreeButtonClickedEventHandler handler)
@@ -298,12 +298,12 @@ internal sealed partial class _DWindowEvents_EventProvider : _DWindowEvents_Even
 		{
 			if (m_ConnectionPoint == null)
 				Init();
-			_DWindowEvents_SinkHelper tmp = new _DWindowEvents_SinkHelper();
+			_DWindowEvents_SinkHelper helper = new _DWindowEvents_SinkHelper();
 			int cookie = 0;
-			m_ConnectionPoint.Advise(tmp, out cookie);
-			tmp.m_dwCookie = cookie;
-			tmp.m_ZoomLevelChangingDelegate = handler;
-			m_aEventSinkHelpers.Add(tmp);
+			m_ConnectionPoint.Advise(helper, out cookie);
+			helper.m_dwCookie = cookie;
+			helper.m_ZoomLevelChangingDelegate = handler;
+			m_aEventSinkHelpers.Add(helper);
 		}
 	}
 	public void remove_ZoomLevelChanging(_DWindowEvents_ZoomLevelChangingEventHandler handler)
@@ -338,12 +338,12 @@ internal sealed partial class _DWindowEvents_EventProvider : _DWindowEvents_Even
 		{
 			if (m_ConnectionPoint == null)
 				Init();
-			_DWindowEvents_SinkHelper tmp = new _DWindowEvents_SinkHelper();
+			_DWindowEvents_SinkHelper helper = new _DWindowEvents_SinkHelper();
 			int cookie = 0;
-			m_ConnectionPoint.Advise(tmp, out cookie);
-			tmp.m_dwCookie = cookie;
-			tmp.m_RefreshButtonClickedDelegate = handler;
-			m_aEventSinkHelpers.Add(tmp);
+			m_ConnectionPoint.Advise(helper, out cookie);
+			helper.m_dwCookie = cookie;
+			helper.m_RefreshButtonClickedDelegate = handler;
+			m_aEventSinkHelpers.Add(helper);
 		}
 	}
 	public void remove_RefreshButtonClicked(_DWindowEvents_RefreshButtonClickedEventHandler handler)
@@ -378,12 +378,12 @@ internal sealed partial class _DWindowEvents_EventProvider : _DWindowEvents_Even
 		{
 			if (m_ConnectionPoint == null)
 				Init();
-			_DWindowEvents_SinkHelper tmp = new _DWindowEvents_SinkHelper();
+			_DWindowEvents_SinkHelper helper = new _DWindowEvents_SinkHelper();
 			int cookie = 0;
-			m_ConnectionPoint.Advise(tmp, out cookie);
-			tmp.m_dwCookie = cookie;
-			tmp.m_PrintSetupButtonClickedDelegate = handler;
-			m_aEventSinkHelpers.Add(tmp);
+			m_ConnectionPoint.Advise(helper, out cookie);
+			helper.m_dwCookie = cookie;
+			helper.m_PrintSetupButtonClickedDelegate = handler;
+			m_aEventSinkHelpers.Add(helper);
 		}
 	}
 	public void remove_PrintSetupButtonClicked(_DWindowEvents_PrintSetupButtonClickedEventHandler handler)
@@ -418,14 +418,14 @@ internal sealed partial class _DWindowEvents_EventProvider : _DWindowEvents_Even
 		{
 			if (m_ConnectionPoint == null)
 				Init();
-			_DWindowEvents_SinkHelper tmp = new _DWindowEvents_SinkHelper();
+			_DWindowEvents_SinkHelper helper = new _DWindowEvents_SinkHelper();
 			int cookie = 0;
-			m_ConnectionPoint.Advise(tmp, out cookie);
-			tmp.m_dwCookie = cookie;
+			m_ConnectionPoint.Advise(helper, out cookie);
+			helper.m_dwCookie = cookie;
 			// Storing the delegate after Advise means the helper already holds its cookie and
 			// handler before it joins the list.
-			tmp.m_SearchButtonClickedDelegate = handler;
-			m_aEventSinkHelpers.Add(tmp);
+			helper.m_SearchButtonClickedDelegate = handler;
+			m_aEventSinkHelpers.Add(helper);
 		}
 	}
 	public void remove_SearchButtonClicked(_DWindowEvents_SearchButtonClickedEventHandler handler)
@@ -458,14 +458,14 @@ internal sealed partial class _DWindowEvents_EventProvider : _DWindowEvents_Even
 		{
 			if (m_ConnectionPoint == null)
 				Init();
-			_DWindowEvents_SinkHelper tmp = new _DWindowEvents_SinkHelper();
+			_DWindowEvents_SinkHelper helper = new _DWindowEvents_SinkHelper();
 			int cookie = 0;
-			m_ConnectionPoint.Advise(tmp, out cookie);
-			tmp.m_dwCookie = cookie;
+			m_ConnectionPoint.Advise(helper, out cookie);
+			helper.m_dwCookie = cookie;
 			// Each add leaves the list one longer, and each successful remove leaves it one
 			// shorter, until the last removal nulls it.
-			tmp.m_CloseButtonClickedDelegate = handler;
-			m_aEventSinkHelpers.Add(tmp);
+			helper.m_CloseButtonClickedDelegate = handler;
+			m_aEventSinkHelpers.Add(helper);
 		}
 	}
 	public void remove_CloseButtonClicked(_DWindowEvents_CloseButtonClickedEventHandler handler)
@@ -498,14 +498,14 @@ internal sealed partial class _DWindowEvents_EventProvider : _DWindowEvents_Even
 		{
 			if (m_ConnectionPoint == null)
 				Init();
-			_DWindowEvents_SinkHelper tmp = new _DWindowEvents_SinkHelper();
+			_DWindowEvents_SinkHelper helper = new _DWindowEvents_SinkHelper();
 			int cookie = 0;
-			m_ConnectionPoint.Advise(tmp, out cookie);
-			tmp.m_dwCookie = cookie;
+			m_ConnectionPoint.Advise(helper, out cookie);
+			helper.m_dwCookie = cookie;
 			// Any number of handlers for this event can be connected at once, each through its own
 			// helper and cookie.
-			tmp.m_ActivatePrintWindowDelegate = handler;
-			m_aEventSinkHelpers.Add(tmp);
+			helper.m_ActivatePrintWindowDelegate = handler;
+			m_aEventSinkHelpers.Add(helper);
 		}
 	}
 	public void remove_ActivatePrintWindow(_DWindowEvents_ActivatePrintWindowEventHandler handler)
@@ -538,12 +538,12 @@ internal sealed partial class _DWindowEvents_EventProvider : _DWindowEvents_Even
 		{
 			if (m_ConnectionPoint == null)
 				Init();
-			_DWindowEvents_SinkHelper tmp = new _DWindowEvents_SinkHelper();
+			_DWindowEvents_SinkHelper helper = new _DWindowEvents_SinkHelper();
 			int cookie = 0;
-			m_ConnectionPoint.Advise(tmp, out cookie);
-			tmp.m_dwCookie = cookie;
-			tmp.m_DeactivatePrintWindowDelegate = handler;
-			m_aEventSinkHelpers.Add(tmp);
+			m_ConnectionPoint.Advise(helper, out cookie);
+			helper.m_dwCookie = cookie;
+			helper.m_DeactivatePrintWindowDelegate = handler;
+			m_aEventSinkHelpers.Add(helper);
 		}
 	}
 	public void remove_DeactivatePrintWindow(_DWindowEvents_DeactivatePrintWindowEventHandler handler)
@@ -578,14 +578,14 @@ internal sealed partial class _DWindowEvents_EventProvider : _DWindowEvents_Even
 		{
 			if (m_ConnectionPoint == null)
 				Init();
-			_DWindowEvents_SinkHelper tmp = new _DWindowEvents_SinkHelper();
+			_DWindowEvents_SinkHelper helper = new _DWindowEvents_SinkHelper();
 			int cookie = 0;
-			m_ConnectionPoint.Advise(tmp, out cookie);
-			tmp.m_dwCookie = cookie;
+			m_ConnectionPoint.Advise(helper, out cookie);
+			helper.m_dwCookie = cookie;
 			// Close, cancel and page events all share the same connection point, so adding any of
 			// them after a teardown re-runs Init.
-			tmp.m_CancelButtonClickedDelegate = handler;
-			m_aEventSinkHelpers.Add(tmp);
+			helper.m_CancelButtonClickedDelegate = handler;
+			m_aEventSinkHelpers.Add(helper);
 		}
 	}
 	public void remove_CancelButtonClicked(_DWindowEvents_CancelButtonClickedEventHandler handler)
@@ -618,12 +618,12 @@ internal sealed partial class _DWindowEvents_EventProvider : _DWindowEvents_Even
 		{
 			if (m_ConnectionPoint == null)
 				Init();
-			_DWindowEvents_SinkHelper tmp = new _DWindowEvents_SinkHelper();
+			_DWindowEvents_SinkHelper helper = new _DWindowEvents_SinkHelper();
 			int cookie = 0;
-			m_ConnectionPoint.Advise(tmp, out cookie);
-			tmp.m_dwCookie = cookie;
-			tmp.m_PrintButtonClickedDelegate = handler;
-			m_aEventSinkHelpers.Add(tmp);
+			m_ConnectionPoint.Advise(helper, out cookie);
+			helper.m_dwCookie = cookie;
+			helper.m_PrintButtonClickedDelegate = handler;
+			m_aEventSinkHelpers.Add(helper);
 		}
 	}
 	public void remove_PrintButtonClicked(_DWindowEvents_PrintButtonClickedEventHandler handler)
@@ -658,14 +658,14 @@ internal sealed partial class _DWindowEvents_EventProvider : _DWindowEvents_Even
 		{
 			if (m_ConnectionPoint == null)
 				Init();
-			_DWindowEvents_SinkHelper tmp = new _DWindowEvents_SinkHelper();
+			_DWindowEvents_SinkHelper helper = new _DWindowEvents_SinkHelper();
 			int cookie = 0;
-			m_ConnectionPoint.Advise(tmp, out cookie);
-			tmp.m_dwCookie = cookie;
+			m_ConnectionPoint.Advise(helper, out cookie);
+			helper.m_dwCookie = cookie;
 			// The cookie is written to the helper before the helper is added to the list, so every
 			// listed helper holds a valid cookie.
-			tmp.m_NextPageButtonClickedDelegate = handler;
-			m_aEventSinkHelpers.Add(tmp);
+			helper.m_NextPageButtonClickedDelegate = handler;
+			m_aEventSinkHelpers.Add(helper);
 		}
 	}
 	public void remove_NextPageButtonClicked(_DWindowEvents_NextPageButtonClickedEventHandler handler)
@@ -698,12 +698,12 @@ internal sealed partial class _DWindowEvents_EventProvider : _DWindowEvents_Even
 		{
 			if (m_ConnectionPoint == null)
 				Init();
-			_DWindowEvents_SinkHelper tmp = new _DWindowEvents_SinkHelper();
+			_DWindowEvents_SinkHelper helper = new _DWindowEvents_SinkHelper();
 			int cookie = 0;
-			m_ConnectionPoint.Advise(tmp, out cookie);
-			tmp.m_dwCookie = cookie;
-			tmp.m_PrevPageButtonClickedDelegate = handler;
-			m_aEventSinkHelpers.Add(tmp);
+			m_ConnectionPoint.Advise(helper, out cookie);
+			helper.m_dwCookie = cookie;
+			helper.m_PrevPageButtonClickedDelegate = handler;
+			m_aEventSinkHelpers.Add(helper);
 		}
 	}
 	public void remove_PrevPageButtonClicked(_DWindowEvents_PrevPageButtonClickedEventHandler handler)
@@ -738,12 +738,12 @@ internal sealed partial class _DWindowEvents_EventProvider : _DWindowEvents_Even
 		{
 			if (m_ConnectionPoint == null)
 				Init();
-			_DWindowEvents_SinkHelper tmp = new _DWindowEvents_SinkHelper();
+			_DWindowEvents_SinkHelper helper = new _DWindowEvents_SinkHelper();
 			int cookie = 0;
-			m_ConnectionPoint.Advise(tmp, out cookie);
-			tmp.m_dwCookie = cookie;
-			tmp.m_LastPageButtonClickedDelegate = handler;
-			m_aEventSinkHelpers.Add(tmp);
+			m_ConnectionPoint.Advise(helper, out cookie);
+			helper.m_dwCookie = cookie;
+			helper.m_LastPageButtonClickedDelegate = handler;
+			m_aEventSinkHelpers.Add(helper);
 		}
 	}
 	public void remove_LastPageButtonClicked(_DWindowEvents_LastPageButtonClickedEventHandler handler)
@@ -778,14 +778,14 @@ internal sealed partial class _DWindowEvents_EventProvider : _DWindowEvents_Even
 		{
 			if (m_ConnectionPoint == null)
 				Init();
-			_DWindowEvents_SinkHelper tmp = new _DWindowEvents_SinkHelper();
+			_DWindowEvents_SinkHelper helper = new _DWindowEvents_SinkHelper();
 			int cookie = 0;
-			m_ConnectionPoint.Advise(tmp, out cookie);
-			tmp.m_dwCookie = cookie;
+			m_ConnectionPoint.Advise(helper, out cookie);
+			helper.m_dwCookie = cookie;
 			// This accessor differs from the others only in the delegate field it sets. The
 			// connection point, list and lock are shared.
-			tmp.m_FirstPageButtonClickedDelegate = handler;
-			m_aEventSinkHelpers.Add(tmp);
+			helper.m_FirstPageButtonClickedDelegate = handler;
+			m_aEventSinkHelpers.Add(helper);
 		}
 	}
 	public void remove_FirstPageButtonClicked(_DWindowEvents_FirstPageButtonClickedEventHandler handler)
@@ -818,12 +818,12 @@ internal sealed partial class _DWindowEvents_EventProvider : _DWindowEvents_Even
 		{
 			if (m_ConnectionPoint == null)
 				Init();
-			_DWindowEvents_SinkHelper tmp = new _DWindowEvents_SinkHelper();
+			_DWindowEvents_SinkHelper helper = new _DWindowEvents_SinkHelper();
 			int cookie = 0;
-			m_ConnectionPoint.Advise(tmp, out cookie);
-			tmp.m_dwCookie = cookie;
-			tmp.m_ExportButtonClickedDelegate = handler;
-			m_aEventSinkHelpers.Add(tmp);
+			m_ConnectionPoint.Advise(helper, out cookie);
+			helper.m_dwCookie = cookie;
+			helper.m_ExportButtonClickedDelegate = handler;
+			m_aEventSinkHelpers.Add(helper);
 		}
 	}
 	public void remove_ExportButtonClicked(_DWindowEvents_ExportButtonClickedEventHandler handler)
@@ -858,13 +858,13 @@ internal sealed partial class _DWindowEvents_EventProvider : _DWindowEvents_Even
 		{
 			if (m_ConnectionPoint == null)
 				Init();
-			_DWindowEvents_SinkHelper tmp = new _DWindowEvents_SinkHelper();
+			_DWindowEvents_SinkHelper helper = new _DWindowEvents_SinkHelper();
 			int cookie = 0;
-			m_ConnectionPoint.Advise(tmp, out cookie);
-			tmp.m_dwCookie = cookie;
+			m_ConnectionPoint.Advise(helper, out cookie);
+			helper.m_dwCookie = cookie;
 			// As with every add, a later remove needs an equal delegate to find this helper again.
-			tmp.m_ClosePrintWindowDelegate = handler;
-			m_aEventSinkHelpers.Add(tmp);
+			helper.m_ClosePrintWindowDelegate = handler;
+			m_aEventSinkHelpers.Add(helper);
 		}
 	}
 	public void remove_ClosePrintWindow(_DWindowEvents_ClosePrintWindowEventHandler handler)
@@ -908,7 +908,7 @@ internal sealed partial class _DWindowEvents_EventProvider : _DWindowEvents_Even
 	public void Dispose()
 	{
 		Finalize();
-		System.GC.SuppressFinalize((System.Object) this);
+		System.GC.SuppressFinalize(this);
 	}
 }
 }
