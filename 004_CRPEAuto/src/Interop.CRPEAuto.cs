@@ -42,59 +42,56 @@ namespace CRPEAuto
         /// <summary>
         /// Implements _DReportEvents.FieldMapping. This member will forward calls to multiple event delegate subscribers
         /// </summary>
-        public void FieldMapping(ref object a, object b, ref bool c)
+        public void FieldMapping(ref object reportFieldArray, object databaseFieldArray, ref bool useDefault)
         {
             // Each helper is given exactly one non-null delegate by the add_ method that created
             // it, so for a helper registered for another event this call does nothing. The field
             // is read at call time, so a delegate set after Advise is used from the next call on.
             if ((this.m_FieldMappingDelegate != null))
             {
-                // a and c are ref parameters, so any value the subscriber assigns to them is
-                // handed back to the COM caller when this method returns; b is input only.
-                this.m_FieldMappingDelegate(ref a, b, ref c);
-                return;
+                // reportFieldArray and useDefault are ref parameters, so any value the subscriber assigns
+                // to them is handed back to the COM caller when this method returns; databaseFieldArray
+                // is input only.
+                this.m_FieldMappingDelegate(ref reportFieldArray, databaseFieldArray, ref useDefault);
             }
         }
         
         /// <summary>
         /// Implements _DReportEvents.ReadingRecords. This member will forward calls to multiple event delegate subscribers
         /// </summary>
-        public void ReadingRecords(int a, int b, bool c, bool d, object e)
+        public void ReadingRecords(int RecordsRead, int RecordsSelected, bool Cancelled, bool Done, object ReportName)
         {
             // All five arguments are passed by value, so nothing the subscriber does flows back to
             // the caller.
             if ((this.m_ReadingRecordsDelegate != null))
             {
-                this.m_ReadingRecordsDelegate(a, b, c, d, e);
-                return;
+                this.m_ReadingRecordsDelegate(RecordsRead, RecordsSelected, Cancelled, Done, ReportName);
             }
         }
         
         /// <summary>
         /// Implements _DReportEvents.Stop. This member will forward calls to multiple event delegate subscribers
         /// </summary>
-        public void Stop(CRPEAuto.CRPrintingDestination a, CRPEAuto.CRPrintingProgress b)
+        public void Stop(CRPEAuto.CRPrintingDestination Destination, CRPEAuto.CRPrintingProgress Status)
         {
             // Both enum values are passed through unchanged; a null delegate makes the call a
             // no-op.
             if ((this.m_StopDelegate != null))
             {
-                this.m_StopDelegate(a, b);
-                return;
+                this.m_StopDelegate(Destination, Status);
             }
         }
         
         /// <summary>
         /// Implements _DReportEvents.Start. This member will forward calls to multiple event delegate subscribers
         /// </summary>
-        public void Start(CRPEAuto.CRPrintingDestination a, ref bool b)
+        public void Start(CRPEAuto.CRPrintingDestination Destination, ref bool useDefault)
         {
             if ((this.m_StartDelegate != null))
             {
-                // b is passed by reference, so a value the subscriber writes to it becomes the
+                // useDefault is passed by reference, so a value the subscriber writes to it becomes the
                 // value the COM caller sees after Start returns.
-                this.m_StartDelegate(a, ref b);
-                return;
+                this.m_StartDelegate(Destination, ref useDefault);
             }
         }
         
@@ -593,135 +590,125 @@ namespace CRPEAuto
         /// <summary>
         /// Implements _DWindowEvents.RightMouseClicked. This member will forward calls to multiple event delegate subscribers
         /// </summary>
-        public void RightMouseClicked(CRPEAuto.CRClickAction a, short b, int c, int d, object e, int f, short g, ref bool h, object i)
+        public void RightMouseClicked(CRPEAuto.CRClickAction ClickAction, short ClickFlags, int MouseX, int MouseY, object FieldValue, int ObjectHandle, short SectionCode, ref bool useDefault, object ReportName)
         {
-            // h is the only by-ref argument of the nine, so it is the only value the subscriber
-            // can hand back to the COM caller; a is a CRClickAction value passed unchanged.
+            // useDefault is the only by-ref argument of the nine, so it is the only value the
+            // subscriber can hand back to the COM caller; ClickAction is passed unchanged.
             if ((this.m_RightMouseClickedDelegate != null))
             {
-                this.m_RightMouseClickedDelegate(a, b, c, d, e, f, g, ref h, i);
-                return;
+                this.m_RightMouseClickedDelegate(ClickAction, ClickFlags, MouseX, MouseY, FieldValue, ObjectHandle, SectionCode, ref useDefault, ReportName);
             }
         }
         
         /// <summary>
         /// Implements _DWindowEvents.ShowGroup. This member will forward calls to multiple event delegate subscribers
         /// </summary>
-        public void ShowGroup(object a, ref bool b, object c)
+        public void ShowGroup(object GroupNameList, ref bool useDefault, object ReportName)
         {
-            // b is passed by reference so the subscriber can change it before the call returns; a
-            // and c are passed as received.
+            // useDefault is passed by reference so the subscriber can change it before the call
+            // returns; GroupNameList and ReportName are passed as received.
             if ((this.m_ShowGroupDelegate != null))
             {
-                this.m_ShowGroupDelegate(a, ref b, c);
-                return;
+                this.m_ShowGroupDelegate(GroupNameList, ref useDefault, ReportName);
             }
         }
         
         /// <summary>
         /// Implements _DWindowEvents.DrillOnDetail. This member will forward calls to multiple event delegate subscribers
         /// </summary>
-        public void DrillOnDetail(object a, int b, ref bool c, object d)
+        public void DrillOnDetail(object FieldValues, int SelectedFieldIndex, ref bool useDefault, object ReportName)
         {
             if ((this.m_DrillOnDetailDelegate != null))
             {
-                // c is by reference and comes back to the caller with whatever value the
+                // useDefault is by reference and comes back to the caller with whatever value the
                 // subscriber leaves in it.
-                this.m_DrillOnDetailDelegate(a, b, ref c, d);
-                return;
+                this.m_DrillOnDetailDelegate(FieldValues, SelectedFieldIndex, ref useDefault, ReportName);
             }
         }
         
         /// <summary>
         /// Implements _DWindowEvents.DrillOnGroup. This member will forward calls to multiple event delegate subscribers
         /// </summary>
-        public void DrillOnGroup(object a, CRPEAuto.CRDrillType b, ref bool c, object d)
+        public void DrillOnGroup(object GroupNameList, CRPEAuto.CRDrillType DrillType, ref bool useDefault, object ReportName)
         {
             if ((this.m_DrillOnGroupDelegate != null))
             {
-                // b arrives as a CRDrillType value; c is the by-ref flag the subscriber may
-                // change.
-                this.m_DrillOnGroupDelegate(a, b, ref c, d);
-                return;
+                // DrillType arrives as a CRDrillType value; useDefault is the by-ref flag the
+                // subscriber may change.
+                this.m_DrillOnGroupDelegate(GroupNameList, DrillType, ref useDefault, ReportName);
             }
         }
         
         /// <summary>
         /// Implements _DWindowEvents.GroupTreeButtonClicked. This member will forward calls to multiple event delegate subscribers
         /// </summary>
-        public void GroupTreeButtonClicked(bool a)
+        public void GroupTreeButtonClicked(bool Visible)
         {
             // Passed by value, so nothing flows back; a null delegate drops the call.
             if ((this.m_GroupTreeButtonClickedDelegate != null))
             {
-                this.m_GroupTreeButtonClickedDelegate(a);
-                return;
+                this.m_GroupTreeButtonClickedDelegate(Visible);
             }
         }
         
         /// <summary>
         /// Implements _DWindowEvents.ZoomLevelChanging. This member will forward calls to multiple event delegate subscribers
         /// </summary>
-        public void ZoomLevelChanging(short a)
+        public void ZoomLevelChanging(short ZoomLevel)
         {
             // The short value is handed over as is, and the subscriber cannot change it for the
             // caller.
             if ((this.m_ZoomLevelChangingDelegate != null))
             {
-                this.m_ZoomLevelChangingDelegate(a);
-                return;
+                this.m_ZoomLevelChangingDelegate(ZoomLevel);
             }
         }
         
         /// <summary>
         /// Implements _DWindowEvents.RefreshButtonClicked. This member will forward calls to multiple event delegate subscribers
         /// </summary>
-        public void RefreshButtonClicked(ref bool a)
+        public void RefreshButtonClicked(ref bool useDefault)
         {
             if ((this.m_RefreshButtonClickedDelegate != null))
             {
                 // This and the other single ref bool button handlers below share one shape: the
-                // subscriber may set a, and the caller reads it after return.
-                this.m_RefreshButtonClickedDelegate(ref a);
-                return;
+                // subscriber may set useDefault, and the caller reads it after return.
+                this.m_RefreshButtonClickedDelegate(ref useDefault);
             }
         }
         
         /// <summary>
         /// Implements _DWindowEvents.PrintSetupButtonClicked. This member will forward calls to multiple event delegate subscribers
         /// </summary>
-        public void PrintSetupButtonClicked(ref bool a)
+        public void PrintSetupButtonClicked(ref bool useDefault)
         {
             if ((this.m_PrintSetupButtonClickedDelegate != null))
             {
-                this.m_PrintSetupButtonClickedDelegate(ref a);
-                return;
+                this.m_PrintSetupButtonClickedDelegate(ref useDefault);
             }
         }
         
         /// <summary>
         /// Implements _DWindowEvents.SearchButtonClicked. This member will forward calls to multiple event delegate subscribers
         /// </summary>
-        public void SearchButtonClicked(string a, ref bool b)
+        public void SearchButtonClicked(string SearchString, ref bool useDefault)
         {
-            // The string a is input only; b is the by-ref flag returned to the caller.
+            // SearchString is input only; useDefault is the by-ref flag returned to the caller.
             if ((this.m_SearchButtonClickedDelegate != null))
             {
-                this.m_SearchButtonClickedDelegate(a, ref b);
-                return;
+                this.m_SearchButtonClickedDelegate(SearchString, ref useDefault);
             }
         }
         
         /// <summary>
         /// Implements _DWindowEvents.CloseButtonClicked. This member will forward calls to multiple event delegate subscribers
         /// </summary>
-        public void CloseButtonClicked(short a, ref bool b)
+        public void CloseButtonClicked(short ViewIndex, ref bool useDefault)
         {
-            // a is a short passed by value; only b can be changed by the subscriber.
+            // ViewIndex is passed by value; only useDefault can be changed by the subscriber.
             if ((this.m_CloseButtonClickedDelegate != null))
             {
-                this.m_CloseButtonClickedDelegate(a, ref b);
-                return;
+                this.m_CloseButtonClickedDelegate(ViewIndex, ref useDefault);
             }
         }
         
@@ -735,7 +722,6 @@ namespace CRPEAuto
                 // No arguments travel either way; the call only reaches the delegate if one was
                 // assigned.
                 this.m_ActivatePrintWindowDelegate();
-                return;
             }
         }
         
@@ -749,107 +735,98 @@ namespace CRPEAuto
                 // Same as ActivatePrintWindow: a call with no arguments that reaches the delegate
                 // only when it is set.
                 this.m_DeactivatePrintWindowDelegate();
-                return;
             }
         }
         
         /// <summary>
         /// Implements _DWindowEvents.CancelButtonClicked. This member will forward calls to multiple event delegate subscribers
         /// </summary>
-        public void CancelButtonClicked(ref bool a)
+        public void CancelButtonClicked(ref bool useDefault)
         {
             if ((this.m_CancelButtonClickedDelegate != null))
             {
-                // As with the other button handlers, a is read back by the COM caller after the
+                // As with the other button handlers, useDefault is read back by the COM caller after the
                 // subscriber returns.
-                this.m_CancelButtonClickedDelegate(ref a);
-                return;
+                this.m_CancelButtonClickedDelegate(ref useDefault);
             }
         }
         
         /// <summary>
         /// Implements _DWindowEvents.PrintButtonClicked. This member will forward calls to multiple event delegate subscribers
         /// </summary>
-        public void PrintButtonClicked(ref bool a)
+        public void PrintButtonClicked(ref bool useDefault)
         {
             if ((this.m_PrintButtonClickedDelegate != null))
             {
-                this.m_PrintButtonClickedDelegate(ref a);
-                return;
+                this.m_PrintButtonClickedDelegate(ref useDefault);
             }
         }
         
         /// <summary>
         /// Implements _DWindowEvents.NextPageButtonClicked. This member will forward calls to multiple event delegate subscribers
         /// </summary>
-        public void NextPageButtonClicked(ref bool a)
+        public void NextPageButtonClicked(ref bool useDefault)
         {
             if ((this.m_NextPageButtonClickedDelegate != null))
             {
-                this.m_NextPageButtonClickedDelegate(ref a);
-                return;
+                this.m_NextPageButtonClickedDelegate(ref useDefault);
             }
         }
         
         /// <summary>
         /// Implements _DWindowEvents.PrevPageButtonClicked. This member will forward calls to multiple event delegate subscribers
         /// </summary>
-        public void PrevPageButtonClicked(ref bool a)
+        public void PrevPageButtonClicked(ref bool useDefault)
         {
             if ((this.m_PrevPageButtonClickedDelegate != null))
             {
-                this.m_PrevPageButtonClickedDelegate(ref a);
-                return;
+                this.m_PrevPageButtonClickedDelegate(ref useDefault);
             }
         }
         
         /// <summary>
         /// Implements _DWindowEvents.LastPageButtonClicked. This member will forward calls to multiple event delegate subscribers
         /// </summary>
-        public void LastPageButtonClicked(ref bool a)
+        public void LastPageButtonClicked(ref bool useDefault)
         {
             if ((this.m_LastPageButtonClickedDelegate != null))
             {
-                this.m_LastPageButtonClickedDelegate(ref a);
-                return;
+                this.m_LastPageButtonClickedDelegate(ref useDefault);
             }
         }
         
         /// <summary>
         /// Implements _DWindowEvents.FirstPageButtonClicked. This member will forward calls to multiple event delegate subscribers
         /// </summary>
-        public void FirstPageButtonClicked(ref bool a)
+        public void FirstPageButtonClicked(ref bool useDefault)
         {
             if ((this.m_FirstPageButtonClickedDelegate != null))
             {
-                this.m_FirstPageButtonClickedDelegate(ref a);
-                return;
+                this.m_FirstPageButtonClickedDelegate(ref useDefault);
             }
         }
         
         /// <summary>
         /// Implements _DWindowEvents.ExportButtonClicked. This member will forward calls to multiple event delegate subscribers
         /// </summary>
-        public void ExportButtonClicked(ref bool a)
+        public void ExportButtonClicked(ref bool useDefault)
         {
             if ((this.m_ExportButtonClickedDelegate != null))
             {
-                this.m_ExportButtonClickedDelegate(ref a);
-                return;
+                this.m_ExportButtonClickedDelegate(ref useDefault);
             }
         }
         
         /// <summary>
         /// Implements _DWindowEvents.ClosePrintWindow. This member will forward calls to multiple event delegate subscribers
         /// </summary>
-        public void ClosePrintWindow(ref bool a)
+        public void ClosePrintWindow(ref bool useDefault)
         {
             if ((this.m_ClosePrintWindowDelegate != null))
             {
-                // A by-ref flag like the button handlers, so the subscriber's value for a reaches
-                // the caller.
-                this.m_ClosePrintWindowDelegate(ref a);
-                return;
+                // A by-ref flag like the button handlers, so the subscriber's value for useDefault
+                // reaches the caller.
+                this.m_ClosePrintWindowDelegate(ref useDefault);
             }
         }
         
