@@ -240,7 +240,7 @@ static class Program
 
     static void CRPEAutoEvents()
     {
-        Console.WriteLine("== 004_CRPEAuto: print job (_DReportEvents)");
+        Console.WriteLine("== CRPEAuto: print job (_DReportEvents)");
         var job = new EventSource(typeof(CRPEAuto._DReportEvents));
         var jobEvents = job.Events<CRPEAuto._DReportEvents_Event>();
         CRPEAuto._DReportEvents_StartEventHandler start = (CRPEAuto.CRPrintingDestination d, ref bool useDefault) => { Console.WriteLine("Start destination={0}, handler sets useDefault=false", d); useDefault = false; };
@@ -267,7 +267,7 @@ static class Program
         jobEvents.remove_FieldMapping(mapping);
         Console.WriteLine("handlers removed, connections: {0}", job.Connections);
 
-        Console.WriteLine("== 004_CRPEAuto: preview window (_DWindowEvents)");
+        Console.WriteLine("== CRPEAuto: preview window (_DWindowEvents)");
         var window = new EventSource(typeof(CRPEAuto._DWindowEvents));
         var windowEvents = window.Events<CRPEAuto._DWindowEvents_Event>();
         windowEvents.add_PrintButtonClicked((ref bool useDefault) => { Console.WriteLine("PrintButtonClicked, handler sets useDefault=false"); useDefault = false; });
