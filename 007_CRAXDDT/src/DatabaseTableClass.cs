@@ -14,7 +14,7 @@ namespace CRAXDDT
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(234)]
         public virtual extern void SetDataSource([In, MarshalAs(UnmanagedType.Struct)] object data, [In, Optional, MarshalAs(UnmanagedType.Struct)] object dataTag);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short)0x40), DispId(233)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(233)]
         public virtual extern void SetPrivateData([In] int dataTag, [In, MarshalAs(UnmanagedType.Struct)] object data);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(651)]
         public virtual extern void CheckDifferences(out int pDifferences, [Optional, MarshalAs(UnmanagedType.Struct)] out object reserved);

@@ -5,7 +5,7 @@ namespace CRAXDDT
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("0BAC5CF2-44C9-11D1-ABEC-00A0C9274B91"), TypeLibType(4304)]
+    [ComImport, Guid("0BAC5CF2-44C9-11D1-ABEC-00A0C9274B91"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden)]
     public interface IApplication
     {
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -30,7 +30,7 @@ namespace CRAXDDT
         void LogOnServerEx([In, MarshalAs(UnmanagedType.BStr)] string pDllName, [In, MarshalAs(UnmanagedType.BStr)] string pServerName, [In, Optional, MarshalAs(UnmanagedType.Struct)] object pDatabaseName, [In, Optional, MarshalAs(UnmanagedType.Struct)] object pUserID, [In, Optional, MarshalAs(UnmanagedType.Struct)] object pPassword, [In, Optional, MarshalAs(UnmanagedType.Struct)] object pServerType, [In, Optional, MarshalAs(UnmanagedType.Struct)] object pConnectionString);
     }
 
-    [ComImport, Guid("0BAC5992-44C9-11D1-ABEC-00A0C9274B91"), TypeLibType(0x10d0)]
+    [ComImport, Guid("0BAC5992-44C9-11D1-ABEC-00A0C9274B91"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden)]
     public interface IArea
     {
         [DispId(0x2c0)]
@@ -39,7 +39,7 @@ namespace CRAXDDT
         void SetInstanceIDField([In, MarshalAs(UnmanagedType.Struct)] object InstanceIDField);
     }
 
-    [ComImport, TypeLibType(0x10d0), Guid("0BAC5972-44C9-11D1-ABEC-00A0C9274B91")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden), Guid("0BAC5972-44C9-11D1-ABEC-00A0C9274B91")]
     public interface IAreas : IEnumerable
     {
         [DispId(-4)] [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalCookie=null, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
@@ -55,14 +55,14 @@ namespace CRAXDDT
         Report Parent { [DispId(100)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 
-    [ComImport, Guid("0BAC5A82-44C9-11D1-ABEC-00A0C9274B91"), TypeLibType(4304)]
+    [ComImport, Guid("0BAC5A82-44C9-11D1-ABEC-00A0C9274B91"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden)]
     public interface ICROleObject
     {
         [DispId(0x1db)]
         void SetOleLocation([In, MarshalAs(UnmanagedType.BStr)] string pLocation);
     }
 
-    [ComImport, TypeLibType(0x1050), Guid("0BAC5E52-44C9-11D1-ABEC-00A0C9274B91")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden), Guid("0BAC5E52-44C9-11D1-ABEC-00A0C9274B91")]
     public interface ICrossTabGroup
     {
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -72,7 +72,7 @@ namespace CRAXDDT
         [DispId(0x23c), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void set_Field([In, MarshalAs(UnmanagedType.Struct)] object ppField);
     }
-    [ComImport, TypeLibType(0x1050), Guid("0BAC5E42-44C9-11D1-ABEC-00A0C9274B91")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden), Guid("0BAC5E42-44C9-11D1-ABEC-00A0C9274B91")]
     public interface ICrossTabGroups : IEnumerable
     {
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalCookie=null, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
@@ -84,27 +84,27 @@ namespace CRAXDDT
         [DispId(0x179)]
         void Delete([In] int index);
     }
-    [ComImport, Guid("0BAC5993-44C9-11D1-ABEC-00A0C9274B91"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(0x190)]
+    [ComImport, Guid("0BAC5993-44C9-11D1-ABEC-00A0C9274B91"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FHidden)]
     public interface IDArea
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void showHideArea();
     }
     
-    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("0BAC5AC3-44C9-11D1-ABEC-00A0C9274B91"), TypeLibType(0x190)]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("0BAC5AC3-44C9-11D1-ABEC-00A0C9274B91"), TypeLibType(TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FHidden)]
     public interface IDCrossTabObject
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void getCursorHitInfo(int xOffset, int yOffset, [MarshalAs(UnmanagedType.Interface)] out IReportObject ppReportObject, out CRGridObjectCursorHitType hit);
     }
 
-    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("0BAC5A13-44C9-11D1-ABEC-00A0C9274B91"), TypeLibType(0x190)]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("0BAC5A13-44C9-11D1-ABEC-00A0C9274B91"), TypeLibType(TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FHidden)]
     public interface IDDatabaseFieldDefinition
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void browseData(uint hWnd);
     }
-    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(0x190), Guid("0BAC59C3-44C9-11D1-ABEC-00A0C9274B91")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FHidden), Guid("0BAC59C3-44C9-11D1-ABEC-00A0C9274B91")]
     public interface IDFieldObject
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -140,7 +140,7 @@ namespace CRAXDDT
         CrossTabObject getFieldObjectInCrossTabParent();
     }
 
-    [ComImport, TypeLibType(0x190), Guid("0BAC5C63-44C9-11D1-ABEC-00A0C9274B91"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FHidden), Guid("0BAC5C63-44C9-11D1-ABEC-00A0C9274B91"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IDFormulaFieldDefinition
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -152,7 +152,7 @@ namespace CRAXDDT
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void renameFormula(uint hWnd);
     }
-    [ComImport, TypeLibType(0x190), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("0BAC5A73-44C9-11D1-ABEC-00A0C9274B91")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FHidden), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("0BAC5A73-44C9-11D1-ABEC-00A0C9274B91")]
     public interface IDGraphObject
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -174,7 +174,7 @@ namespace CRAXDDT
         bool is3DChart();
     }
 
-    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(0x190), Guid("0BAC5BB3-44C9-11D1-ABEC-00A0C9274B91")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FHidden), Guid("0BAC5BB3-44C9-11D1-ABEC-00A0C9274B91")]
     public interface IDParameterFieldDefinition
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

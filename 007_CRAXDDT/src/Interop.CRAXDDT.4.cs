@@ -27,7 +27,7 @@ namespace CRAXDDT
     [ComImport, Guid("0BAC5962-44C9-11D1-ABEC-00A0C9274B91"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IReport
     {
-        [TypeLibFunc(((short)0x40)), DispId(184)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(184)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void Save([In, MarshalAs(UnmanagedType.BStr)] string pReportFileName);
         [DispId(185)]

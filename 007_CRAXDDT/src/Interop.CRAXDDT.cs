@@ -45,7 +45,7 @@ namespace CRAXDDT {
         crHighLowOpenCloseGraph = 104,
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.GuidAttribute("0BAC57A7-44C9-11D1-ABEC-00A0C9274B91")]
     public enum CRGridObjectCursorHitType : int {
         crHitNothing = -1,
@@ -249,7 +249,7 @@ namespace CRAXDDT {
         crOlapGridObject = 11,
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.GuidAttribute("0BAC5783-44C9-11D1-ABEC-00A0C9274B91")]
     public enum CRObjectMoveDirection : int {
         crMoveForward = 0,
