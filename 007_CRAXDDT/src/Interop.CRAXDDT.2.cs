@@ -45,7 +45,7 @@ namespace CRAXDDT
         [DispId(-4)] [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalCookie=null, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
 
-        [DispId(0)] [return: MarshalAs(UnmanagedType.Interface)]
+        [DispId(0)]
         Area this[[In, MarshalAs(UnmanagedType.Struct)] object index] { [DispId(0)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 
         [DispId(0xa1)]

@@ -4,7 +4,7 @@ namespace CRAXDDT
 {
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("0BAC59F2-44C9-11D1-ABEC-00A0C9274B91")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)))]
+    [System.Runtime.InteropServices.TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ISubreportObject
     {
         [System.Runtime.InteropServices.DispId(159)]
@@ -14,7 +14,7 @@ namespace CRAXDDT
     
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("0BAC5BF2-44C9-11D1-ABEC-00A0C9274B91")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)))]
+    [System.Runtime.InteropServices.TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ISummaryFieldDefinition
     {
         [System.Runtime.InteropServices.DispId(700)]
@@ -26,7 +26,7 @@ namespace CRAXDDT
     
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("0BAC5C02-44C9-11D1-ABEC-00A0C9274B91")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)))]
+    [System.Runtime.InteropServices.TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ISummaryFieldDefinitions : System.Collections.IEnumerable
     {
         [System.Runtime.InteropServices.DispId(-4)]
@@ -64,7 +64,7 @@ namespace CRAXDDT
     
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("0BAC5E22-44C9-11D1-ABEC-00A0C9274B91")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)))]
+    [System.Runtime.InteropServices.TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ISubreportLinks : System.Collections.IEnumerable
     {
         [System.Runtime.InteropServices.DispId(-4)]
@@ -81,7 +81,7 @@ namespace CRAXDDT
     
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("0BAC5DE2-44C9-11D1-ABEC-00A0C9274B91")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)))]
+    [System.Runtime.InteropServices.TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ITableLinks : System.Collections.IEnumerable
     {
         [System.Runtime.InteropServices.DispId(-4)]
@@ -98,7 +98,7 @@ namespace CRAXDDT
     
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("0BAC59E2-44C9-11D1-ABEC-00A0C9274B91")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)))]
+    [System.Runtime.InteropServices.TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ITextObject
     {
         [System.Runtime.InteropServices.DispId(236)]
@@ -149,7 +149,7 @@ namespace CRAXDDT
     
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("0BAC5982-44C9-11D1-ABEC-00A0C9274B91")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)))]
+    [System.Runtime.InteropServices.TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ISections : System.Collections.IEnumerable
     {
         [System.Runtime.InteropServices.DispId(-4)]
@@ -167,7 +167,7 @@ namespace CRAXDDT
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("0BAC59A4-44C9-11D1-ABEC-00A0C9274B91")]
     [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
-    [System.Runtime.InteropServices.TypeLibType(((short)(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)))]
+    [System.Runtime.InteropServices.TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     public interface ISectionEvent
     {
         [System.Runtime.InteropServices.PreserveSig()]
@@ -177,7 +177,7 @@ namespace CRAXDDT
     
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("0BAC59A2-44C9-11D1-ABEC-00A0C9274B91")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)))]
+    [System.Runtime.InteropServices.TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ISection
     {
         [System.Runtime.InteropServices.DispId(462)]
@@ -241,7 +241,7 @@ namespace CRAXDDT
 
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("0BAC5D92-44C9-11D1-ABEC-00A0C9274B91")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)))]
+    [System.Runtime.InteropServices.TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ISQLExpressionFieldDefinitions : System.Collections.IEnumerable
     {
         [System.Runtime.InteropServices.DispId(-4)]
@@ -258,7 +258,7 @@ namespace CRAXDDT
 
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("0BAC5D02-44C9-11D1-ABEC-00A0C9274B91")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)))]
+    [System.Runtime.InteropServices.TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ISortFields : System.Collections.IEnumerable
     {
         [System.Runtime.InteropServices.DispId(-4)]

@@ -25,14 +25,14 @@ namespace CRAXDDT {
 		/// <summary>
 		/// Event implementation entry point
 		/// </summary>
-		public void FieldMapping(ref object vCallFlags, 
-			                     object AdditionalData, 
-			                     ref bool DisableDefault) 
+		public void FieldMapping(ref object reportFieldArray, 
+			                     object databaseFieldArray, 
+			                     ref bool useDefault) 
 		{
 			if(m_FieldMappingDelegate != null)
-				m_FieldMappingDelegate(ref vCallFlags, 
-				                       AdditionalData, 
-				                       ref DisableDefault);
+				m_FieldMappingDelegate(ref reportFieldArray, 
+				                       databaseFieldArray, 
+				                       ref useDefault);
 		}
 		/// <summary>
 		/// Event implementation entry point
@@ -53,10 +53,10 @@ namespace CRAXDDT {
 		/// <summary>
 		/// Event implementation entry point
 		/// </summary>
-		public void NoData(ref bool DisableDefault) 
+		public void NoData(ref bool pCancel) 
 		{
 			if(m_NoDataDelegate != null)
-				m_NoDataDelegate(ref DisableDefault);
+				m_NoDataDelegate(ref pCancel);
 		}
 	// Constructor is internal, to prohibit users to instantiate it
 	internal IReportEvent_SinkHelper()
@@ -378,10 +378,10 @@ namespace CRAXDDT {
 		/// <summary>
 		/// Event implementation entry point
 		/// </summary>
-		public void Format(object pSection) 
+		public void Format(object pFormattingInfo) 
 		{
 			if(m_FormatDelegate != null)
-				m_FormatDelegate(pSection);
+				m_FormatDelegate(pFormattingInfo);
 		}
 	// Constructor is internal, to prohibit users to instantiate it
 	internal ISectionEvent_SinkHelper()
