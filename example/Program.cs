@@ -289,7 +289,7 @@ static class Program
 
     static void CRAXDDTEvents()
     {
-        Console.WriteLine("== 007_CRAXDDT: report (IReportEvent)");
+        Console.WriteLine("== CRAXDDT: report (IReportEvent)");
         var report = new EventSource(typeof(CRAXDDT.IReportEvent));
         var events = report.Events<CRAXDDT.IReportEvent_Event>();
         CRAXDDT.IReportEvent_NoDataEventHandler noData = (ref bool cancel) => { Console.WriteLine("NoData, handler sets cancel"); cancel = true; };
@@ -316,7 +316,7 @@ static class Program
         events.remove_FieldMapping(mapping);
         Console.WriteLine("handlers removed, connections: {0}", report.Connections);
 
-        Console.WriteLine("== 007_CRAXDDT: section (ISectionEvent)");
+        Console.WriteLine("== CRAXDDT: section (ISectionEvent)");
         var section = new EventSource(typeof(CRAXDDT.ISectionEvent));
         var sectionEvents = section.Events<CRAXDDT.ISectionEvent_Event>();
         CRAXDDT.ISectionEvent_FormatEventHandler format = info => Console.WriteLine("Format with formatting object {0}", info);
